@@ -1,0 +1,2254 @@
+using ICSharpCode.SharpZipLib.Zip;
+using App.Strings;
+using System;
+using System.IO;
+using System.Xml;
+using System.Text;
+using System.Xml.Linq;
+using System.Globalization;
+using System.Collections.Generic;
+
+namespace App.Records
+{
+    /// <summary>
+    /// This turns the parsed XML of one archive entry into records, and those records into Aspose
+    /// MAPI items. Temporary files are written under BasePath.
+    /// </summary>
+    internal class MailMessageConverter
+    {
+        // Fields:
+
+        static string longTimePattern = null;
+        static DateTimeFormatInfo dateFormat = null;
+        static string directorySeparator = null;
+
+        // Constructor:
+
+        static MailMessageConverter() {
+
+            longTimePattern = StringTable.ayn();
+            dateFormat = new DateTimeFormatInfo();
+            // The separator is cached as a string for the EndsWith and concatenation checks below.
+            directorySeparator = Path.DirectorySeparatorChar.ToString();
+        }
+
+        // Properties
+
+        public string BasePath { get; set; }
+
+        /// <summary>
+        /// The archive must be open before extraction. Extracted streams are read from it directly.
+        /// </summary>
+        public ZipFile Archive { get; set; }
+
+        public List<ZipEntryRecord> Items { get; set; }
+
+        /// <summary>
+        /// ExtractAttachment searches this list by alias, so it must be filled before ExtractEntry
+        /// is called for entries with attachments.
+        /// </summary>
+        public List<ZipFileEntry> Entries { get; set; }
+
+        // Static methods
+
+        public static bool DeleteDirectory(string path, bool recursive) {
+        
+            // This is a best-effort delete. Failures on single files or subfolders are swallowed
+            // and the rest still runs.
+            try {
+                
+                // A missing directory returns false. After that, true is returned even if some
+                // content could not be removed.
+                if (!(Directory.Exists(path))) {
+                
+                    return(false);
+                }
+                
+                try {
+                
+                    string[] files = Directory.GetFiles(path);
+                    
+                    foreach (string file in files) {
+                    
+                        try {
+                        
+                            File.Delete(file);
+
+                        } catch {
+                        
+                        }
+                    }
+                } catch {
+                }
+                
+                if (recursive) {
+                
+                    try {
+                    
+                        string[] directories = Directory.GetDirectories(path);
+                        
+                        foreach (string directory in directories) {
+                        
+                            try {
+                            
+                                // Subfolders are emptied depth-first before this folder is
+                                // removed.
+                                MailMessageConverter.DeleteDirectory(directory, recursive);
+                                
+                            } catch {
+                            
+                            }
+                        }
+                    
+                    } catch {
+                    }
+                }
+                
+                try {
+                
+                    // This is a non-recursive delete, so it fails quietly if anything is left, and
+                    // the directory then stays.
+                    Directory.Delete(path);
+                   
+                } catch {
+                }
+
+            } catch {
+            
+                return(false);
+            }
+            
+            return(true);
+        }
+        
+        // Public methods
+        
+        public Aspose.Email.Mapi.MapiNote ConvertNote(ShortRecord record) {
+
+            Aspose.Email.Mapi.MapiNote note = new Aspose.Email.Mapi.MapiNote();
+ 
+            if (record != null) {
+           
+                try {
+
+                    if (!String.IsNullOrEmpty(record.Value4)) {
+           
+                        // Any exception leaves the note with the fields set so far. A null record
+                        // gives an empty note.
+                        note.Subject = this.RestoreText(record.Value4);
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Value3)) {
+
+                        note.Body = this.RestoreText(record.Value3);
+                    }
+
+                } catch {
+                }
+            }
+
+            return(note);
+        }
+ 
+        string CombinePath(string basePath, string relativePath) {
+        
+            string result = basePath;
+
+            try {
+            
+                // Both separator forms split the relative path. Empty segments, from doubled or
+                // leading separators, are dropped.
+                string[] parts = relativePath.Split(new string[]{StringTable.akg(), StringTable.akf()}, StringSplitOptions.None);
+                
+                foreach (string part in parts) {
+
+                    if (!String.IsNullOrEmpty(part)) {
+
+                        // A rooted segment replaces what was built so far, as Path.Combine does.
+                        result = Path.Combine(result, part);
+                    }
+                }
+            } catch {
+            }
+             
+            // On any failure, the path built so far is returned, which at least includes the base.
+            return(result);
+        }
+
+        public Aspose.Email.Mapi.MapiTask ConvertTask(TextRecord2 record) {
+
+            Aspose.Email.Mapi.MapiTask task = new Aspose.Email.Mapi.MapiTask();
+            
+            if (record != null) {
+
+                try {
+                
+                    if (!String.IsNullOrEmpty(record.Value1)) {
+                      
+                        // Reminder time and start date both come from the same value.
+                        task.ReminderTime = this.ParseDate(record.Value1);
+                        task.StartDate    = this.ParseDate(record.Value1);
+                    }
+
+                    if (!String.IsNullOrEmpty(record.Value4)) {
+                       
+                        task.Subject = this.RestoreText(record.Value4);
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Value5)) {
+                       
+                        // Value5 is applied after Value4, so when both are present Value5 sets the
+                        // subject.
+                        task.Subject = this.RestoreText(record.Value5);
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Value6)) {
+                       
+                        task.Body = this.RestoreText(record.Value6);
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Value8)) {
+
+                        // An unparsable due date throws into the catch below. Everything set
+                        // before it is kept.
+                        task.DueDate = this.ParseDate(record.Value8);
+                    }
+
+                } catch {
+                }
+            }
+            return(task);
+        }
+        
+        public Aspose.Email.Mapi.MapiCalendar ConvertCalendar(MetadataRecord record) {
+
+            Aspose.Email.Mapi.MapiCalendar calendar = new Aspose.Email.Mapi.MapiCalendar();
+            
+            if (record != null) {
+
+                try {
+
+                    if (!String.IsNullOrEmpty(record.Stock)) {
+                    
+                        try {
+
+                            // The appointment text is turned into bytes as ASCII, so any character
+                            // outside 7-bit ASCII becomes '?' before parsing.
+                            Aspose.Email.Calendar.Appointment appointment = Aspose.Email.Calendar.Appointment.Load(new MemoryStream(Encoding.ASCII.GetBytes(record.Stock)));
+
+                            Aspose.Email.MailMessage message = new Aspose.Email.MailMessage();
+                            // The appointment goes through a MailMessage because the MapiCalendar
+                            // is obtained by converting a whole message to a MAPI item.
+                            message.AddAlternateView(appointment.RequestApointment());
+
+                            // This replaces the calendar object created above. It must run before
+                            // every other field is set, or those values would be lost with the old
+                            // object.
+                            calendar = (Aspose.Email.Mapi.MapiCalendar)Aspose.Email.Mapi.MapiMessage.FromMailMessage(message).ToMapiMessageItem();
+
+                        } catch {
+                        }
+                    }
+
+                    if (record.Entries != null) {
+                    
+                        try {
+                        
+                            Aspose.Email.Mapi.MapiCalendarAttendees attendees = new Aspose.Email.Mapi.MapiCalendarAttendees();
+                            
+                            foreach (ExportItem attendee in record.Entries) {
+
+                                // Every attendee is added as a required recipient. The recipient
+                                // list keeps no distinction between required and optional.
+                                attendees.AppointmentRecipients.Add(attendee.vd(), attendee.vb(), Aspose.Email.Mapi.MapiRecipientType.MAPI_TO);
+                            }
+
+                            calendar.Attendees = attendees;
+
+                        } catch {
+                        }
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Price)) {
+                    
+                        try {
+                        
+                            // The same value is used as both display name and address, and it is
+                            // added as the originator.
+                            calendar.Recipients.Add(record.Price, record.Price, Aspose.Email.Mapi.MapiRecipientType.MAPI_ORIG);
+                        
+                        } catch {
+                        }
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Color)) {
+                    
+                        try {
+                        
+                            calendar.SetBodyContent(this.RestoreText(record.Color), Aspose.Email.Mapi.BodyContentType.PlainText);
+                        
+                        } catch {
+                        }
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Size)) {
+                    
+                        try {
+                        
+                            if (calendar.BodyHtml == null) {
+
+                                calendar.Body = record.Color;
+                            }
+                        
+                        } catch {
+                        }
+                    }
+
+                    if (!String.IsNullOrEmpty(record.Genre)) {
+                       
+                        // This runs outside any inner try, so a date that does not parse ends the
+                        // whole conversion at this point.
+                        calendar.EndDate = this.ParseDate(record.Genre);
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Edition)) {
+                       
+                        // Int32.Parse throws on text that is not a plain integer. The outer catch
+                        // then drops every assignment that comes after this one: start date,
+                        // reminder file, subject, reminder flag and location.
+                        calendar.ReminderDelta = Int32.Parse(this.RestoreText(record.Edition));
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Publisher)) {
+                       
+                        calendar.StartDate = this.ParseDate(record.Publisher);
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Isbn)) {
+                       
+                        calendar.ReminderFileParameter = this.RestoreText(record.Isbn);
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Language)) {
+                    
+                        calendar.Subject = this.RestoreText(record.Language);
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Rating)) {
+                       
+                        // The reminder is on only when the restored text equals StringTable.alg()
+                        // exactly. Any other text turns it off.
+                        if (this.RestoreText(record.Rating) == StringTable.alg()) {
+                       
+                            calendar.ReminderSet = true;
+                        
+                        } else {
+                       
+                            calendar.ReminderSet = false;
+                        }
+                    }
+                    
+                    if (!String.IsNullOrEmpty(record.Origin)) {
+                       
+                        calendar.Location = this.RestoreText(record.Origin);
+                    }
+                
+                } catch {
+                }
+            }
+            
+            return(calendar);
+        }
+
+        public Aspose.Email.Mapi.MapiContact ConvertContact(RecordBatch record) {
+ 
+            Aspose.Email.Mapi.MapiContact contact = new Aspose.Email.Mapi.MapiContact();
+
+            if (record != null) {
+
+                // Each address list counts only when it yields at least one non-empty joined part.
+                // Only the first address of the list is used.
+                if ((record.ItemList1 != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList1)))) {
+
+                    try {
+
+                        // The addresses are built again after the emptiness test because the
+                        // joined string is used only as a test.
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList1);
+                        if ((addresses != null) && (addresses.Count > 0)) {
+
+                            contact.ElectronicAddresses.Email1.DisplayName = addresses[0].DisplayName;
+                            contact.ElectronicAddresses.Email1.EmailAddress = addresses[0].Address;
+                        }
+
+                    } catch {
+                    }
+                }
+
+                if ((record.ItemList2 != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList2)))) {
+
+                    try {
+
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList2);
+                        if ((addresses != null) && (addresses.Count > 0)) {
+                        
+                            contact.ElectronicAddresses.DefaultEmailAddress.DisplayName = addresses[0].DisplayName;
+                            contact.ElectronicAddresses.DefaultEmailAddress.EmailAddress = addresses[0].Address;
+                        }
+
+                    } catch {
+                    }
+                }
+
+                if ((record.ItemList4 != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList4)))) {
+
+                    try {
+
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList4);
+                        if ((addresses != null) && (addresses.Count > 0)) {
+
+                            contact.ElectronicAddresses.Email2.DisplayName = addresses[0].DisplayName;
+                            contact.ElectronicAddresses.Email2.EmailAddress = addresses[0].Address;
+                        }
+
+                    } catch {
+                    }
+                }
+
+                if ((record.ItemList5 != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList5)))) {
+
+                    try {
+
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList5);
+                        if ((addresses != null) && (addresses.Count > 0)) {
+
+                            contact.ElectronicAddresses.Email3.DisplayName = addresses[0].DisplayName;
+                            contact.ElectronicAddresses.Email3.EmailAddress = addresses[0].Address;
+                        }
+
+                    } catch {
+                    }
+                }
+
+                // The date is parsed outside any try, so a bad value throws to the caller and the
+                // contact is not returned.
+                if (!String.IsNullOrEmpty(record.TextValue3)) {
+
+                    contact.Events.WeddingAnniversary = this.ParseDate(record.TextValue3);
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue4)) {
+
+                    contact.Telephones.AssistantTelephoneNumber = this.RestoreText(record.TextValue4);
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue7)) {
+
+                    contact.ElectronicAddresses.BusinessFax.FaxNumber = this.RestoreText(record.TextValue7);
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue8)) {
+
+                    contact.PersonalInfo.BusinessHomePage = record.TextValue8;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue9)) {
+
+                    contact.Telephones.Business2TelephoneNumber = record.TextValue9;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue13)) {
+
+                    contact.Events.Birthday = this.ParseDate(record.TextValue13);
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue14)) {
+
+                    contact.PhysicalAddresses.WorkAddress.City = record.TextValue14;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue15)) {
+
+                    contact.ProfessionalInfo.CompanyName = record.TextValue15;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue16)) {
+
+                    contact.Telephones.BusinessTelephoneNumber = record.TextValue16;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue17)) {
+
+                    contact.Telephones.MobileTelephoneNumber = record.TextValue17;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue18)) {
+
+                    contact.PhysicalAddresses.WorkAddress.Country = record.TextValue18;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue19)) {
+
+                    contact.ProfessionalInfo.DepartmentName = record.TextValue19;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue20)) {
+
+                    contact.ProfessionalInfo.OfficeLocation = record.TextValue20;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue21)) {
+
+                    contact.PhysicalAddresses.WorkAddress.StateOrProvince = record.TextValue21;
+                }
+    
+                if (!String.IsNullOrEmpty(record.TextValue22)) {
+
+                    contact.PhysicalAddresses.WorkAddress.Street = record.TextValue22;
+                }
+          
+                if (!String.IsNullOrEmpty(record.TextValue23)) {
+
+                    contact.ProfessionalInfo.Title = record.TextValue23;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue24)) {
+
+                    contact.PhysicalAddresses.WorkAddress.PostalCode = record.TextValue24;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue26)) {
+
+                    contact.NameInfo.DisplayName = record.TextValue26;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue27)) {
+
+                    contact.NameInfo.GivenName = record.TextValue27;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue28)) {
+
+                    contact.NameInfo.Surname = record.TextValue28;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue30)) {
+
+                    contact.Body = record.TextValue30;
+                }
+
+                // TextValue31 is applied after TextValue30, so it takes the body when both are
+                // present.
+                if (!String.IsNullOrEmpty(record.TextValue31)) {
+
+                    contact.Body = record.TextValue31;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue35)) {
+
+                    contact.PhysicalAddresses.HomeAddress.City = record.TextValue35;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue37)) {
+
+                    contact.PhysicalAddresses.HomeAddress.StateOrProvince = record.TextValue37;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue38)) {
+
+                    contact.PhysicalAddresses.HomeAddress.Street = record.TextValue38;
+                }
+ 
+                if (!String.IsNullOrEmpty(record.TextValue39)) {
+
+                    contact.PhysicalAddresses.HomeAddress.PostalCode = record.TextValue39;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue40)) {
+                 
+                    contact.PersonalInfo.Children[0] = record.TextValue40;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue54)) {
+
+                    contact.ElectronicAddresses.HomeFax.FaxNumber = record.TextValue54;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue55)) {
+
+                    contact.Telephones.HomeTelephoneNumber = record.TextValue55;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue56)) {
+
+                    contact.Telephones.Home2TelephoneNumber = record.TextValue56;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue57)) {
+
+                    contact.PersonalInfo.PersonalHomePage = record.TextValue57;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue59)) {
+
+                    contact.NameInfo.MiddleName = record.TextValue59;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue60)) {
+                
+                    contact.NameInfo.Nickname = record.TextValue60;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue61)) {
+
+                    contact.PhysicalAddresses.OtherAddress.City = record.TextValue61;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue62)) {
+
+                    contact.PhysicalAddresses.OtherAddress.Country = record.TextValue62;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue63)) {
+
+                    contact.ElectronicAddresses.PrimaryFax.FaxNumber = record.TextValue63;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue64)) {
+
+                    contact.Telephones.CompanyMainTelephoneNumber = record.TextValue64;
+                }
+     
+                if (!String.IsNullOrEmpty(record.TextValue65)) {
+
+                    contact.PhysicalAddresses.OtherAddress.StateOrProvince = record.TextValue65;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue66)) {
+
+                    contact.PhysicalAddresses.OtherAddress.Street = record.TextValue66;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue67)) {
+
+                    contact.PhysicalAddresses.OtherAddress.PostalCode = record.TextValue67;
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue68)) {
+
+                    contact.Telephones.PagerTelephoneNumber = record.TextValue68;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue69)) {
+
+                    contact.Telephones.RadioTelephoneNumber = record.TextValue69;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue70)) {
+                
+                    contact.NameInfo.Initials = record.TextValue70;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue71)) {
+                
+                    contact.PersonalInfo.SpouseName = record.TextValue71;
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue72)) {
+                
+                    // TextValue72 is applied after TextValue23, so it takes the title when both
+                    // are present.
+                    contact.ProfessionalInfo.Title = record.TextValue72;
+                }
+            }
+             
+            return(contact);
+        }
+        
+        string WriteMessageFile(string path, List<ExportItem> recipientsA, List<ExportItem> recipientsB, List<ExportItem> recipientsC, List<ExportItem> recipientsD, String date, String subject) {
+        
+            try {
+            
+                // Recipient groups are written in a fixed order, A to D, each opened by its own
+                // empty TextBody. The order of the section calls must stay as it is.
+                MessageDocument document = new MessageDocument();
+                MessageSection section = document.vn();
+                
+                section.wa(new TextBody());
+                
+                if (recipientsA != null) {
+                
+                    try {
+                    
+                        foreach (ExportItem recipient in recipientsA) {
+                        
+                            if (recipient != null) {
+                            
+                                section.wr().yv(new Recipient(recipient.vb(), recipient.vd()));
+                            }
+                        }
+                    } catch {
+                    }
+                }
+
+                section.vx(new TextBody());
+                
+                if (recipientsB != null) {
+                
+                    try {
+
+                        foreach (ExportItem recipient in recipientsB) {
+                        
+                            if (recipient != null) {
+                            
+                                section.wo().yv(new Recipient(recipient.vb(), recipient.vd()));
+                            }
+                        }
+                    } catch {
+                    }
+                }
+                
+                section.vz(new TextBody());
+                
+                if (recipientsC != null) {
+                
+                    try {
+
+                        foreach (ExportItem recipient in recipientsC) {
+                        
+                            if (recipient != null) {
+                            
+                                section.wq().yv(new Recipient(recipient.vb(), recipient.vd()));
+                            }
+                        }
+                    } catch {
+                    }
+                }
+                
+                section.vy(new TextBody());
+                
+                if (recipientsD != null) {
+                
+                    try {
+                        
+                        foreach (ExportItem recipient in recipientsD) {
+                        
+                            if (recipient != null) {
+                            
+                                section.wp().yv(new Recipient(recipient.vb(), recipient.vd()));
+                            }
+                        }
+                    } catch {
+                    }
+                }
+
+                if (date != null) {
+                
+                    // A date equal to StringTable.ajv() is skipped, as is one that DateTime.Parse
+                    // rejects. The message then has no date.
+                    if (date != StringTable.ajv()) {
+                    
+                        try {
+                            // DateTime.Parse uses the current culture, so the same text can give a
+                            // different date, or fail, on another machine.
+                            section.vx(DateTime.Parse(date));
+                        } catch {
+                        }
+                    }
+                }
+                
+                if (subject != null) {
+                
+                    section.wj(subject);
+                }
+
+                // Failures anywhere above are swallowed, and the path is returned even if no file
+                // was written.
+                document.vo(path);
+
+            } catch {
+            }
+            
+            return(path);
+        }
+
+        public string CopyFile(string sourcePath, string targetPath) {
+
+            try {
+
+                using (FileStream source = new FileStream(sourcePath, FileMode.Open, FileAccess.Read)) {
+                
+                    try {
+                    
+                        // The whole file is held in memory and written in one call.
+                        byte[] buffer = new byte[source.Length];
+                        int remaining = (int)source.Length;
+                        int offset    = 0;
+                        
+                        // Read may return fewer bytes than asked, so the loop keeps reading until
+                        // the buffer is full or the stream ends.
+                        while (remaining > 0) {
+                        
+                            int read = source.Read(buffer, offset, remaining);
+                
+                            // A zero read means the stream has ended. The buffer is still written
+                            // in full, so any unread tail stays as zero bytes.
+                            if (read == 0) {
+                                break;
+                            }
+                
+                            offset    += read;
+                            remaining -= read;
+                        }
+                        
+                        remaining = buffer.Length;
+                        
+                        using (FileStream target = new FileStream(targetPath, FileMode.Create, FileAccess.Write)) {
+
+                            target.Write(buffer, 0, remaining);
+                        }
+                
+                    } catch {
+                    }
+                }
+
+            } catch {
+            }
+
+            return(targetPath);
+        }
+        
+        public String NewUniqueId() {
+
+            // The 16 GUID bytes are folded into 32 bits by XOR-ing its four 4-byte words. For
+            // example, the words 1, 2, 4 and 8 give 15.
+            Byte[] bytes = System.Guid.NewGuid().ToByteArray();
+            UInt32 hash  = BitConverter.ToUInt32(bytes, 0) ^ BitConverter.ToUInt32(bytes, 4) ^ BitConverter.ToUInt32(bytes, 8) ^ BitConverter.ToUInt32(bytes, 12);
+
+            // The format string comes from StringTable.aqq().
+            return(hash.ToString(StringTable.aqq()));
+        }
+        
+        /// <summary>
+        /// Each call writes a new message file under BasePath. The file is not removed here.
+        /// </summary>
+        public Aspose.Email.Mapi.MapiMessage ConvertMessage(ItemEnvelope item) {
+
+            // A random 32-bit name keeps message files from the same run apart. A repeated value
+            // would overwrite an earlier file.
+            String messageFile = this.CombinePath(this.BasePath, this.NewUniqueId() + StringTable.aqr());
+
+            // The date is filled in from the first of to(), tp() and tn() that is not null, in
+            // that order.
+            if (item.up().to() == null) {
+                item.up().th(item.up().tp());
+            }
+            
+            if (item.up().to() == null) {
+                item.up().th(item.up().tn());
+            }
+
+            // The message is first written in MessageDocument form and then read back by Aspose.
+            // This is how recipients, date and subject reach the MailMessage.
+            this.WriteMessageFile(messageFile, item.up().td(), item.up().te(), item.up().tg(), item.up().tf(), item.up().to(), item.up().tv());
+
+            // Load is outside any try, so a missing or unreadable message file throws to the
+            // caller.
+            Aspose.Email.MailMessage mail = Aspose.Email.MailMessage.Load(messageFile); 
+           
+            if ((item.up().tc() != null) && (item.up().tc().Count > 0)) {
+
+                foreach (AttachmentData attachment in item.up().tc()) {
+
+                    try {
+
+                        // Only attachments whose path exists are added. Those that ExtractEntry
+                        // could not extract are skipped without error.
+                        if (File.Exists(attachment.vi())) {
+                        
+                            mail.Attachments.Add(new Aspose.Email.Attachment(attachment.vi(), attachment.vj()));
+                        }
+
+                    } catch {
+                    }
+                }
+            }
+         
+            // When tx() equals StringTable.alg() the HTML body is used. Otherwise the plain body
+            // from tk() is set.
+            if (item.up().tx() == StringTable.alg()) {
+            
+                mail.HtmlBody = this.RestoreText(item.up().tm());
+            
+            } else {
+
+                if (item.up().tz() == StringTable.alg()) {
+                
+                    mail.Body = this.RestoreText(item.up().tk());
+                     
+                } else {
+                
+                    mail.Body = this.RestoreText(item.up().tk());
+                }
+            }
+            
+            Aspose.Email.Mapi.MapiMessage message = Aspose.Email.Mapi.MapiMessage.FromMailMessage(mail);
+            message.MessageClass = StringTable.aqs();
+            // Delivery and submit times both take the loaded message date, so the exported item
+            // shows one time for both.
+            message.DeliveryTime = mail.Date;
+            message.ClientSubmitTime = mail.Date;
+            
+            return(message);
+        }
+
+        public string ExtractAttachment(string fileName, string alias, List<ZipFileEntry> entries, string directory) {
+        
+            String targetPath = Path.Combine(directory, fileName);
+
+            // A name that resolves outside the directory, for example one holding parent-directory
+            // segments or a rooted path, is cut down to its bare file name, so the extracted file
+            // always lands directly inside the directory.
+            if (!MailMessageConverter.IsWithinDirectory(directory, targetPath)) {
+
+                targetPath = Path.Combine(directory, Path.GetFileName(fileName));
+            }
+
+            try {
+
+                foreach (ZipFileEntry entry in entries) {
+                
+                    // Both sides are normalised the same way and lower-cased, so the match ignores
+                    // case and the separators replaced here.
+                    String entryAlias = entry.Alias.Replace(StringTable.akg(), StringTable.ajv()).Replace(StringTable.akf(), StringTable.ajv()).ToLower();
+                    String wanted     = alias.Replace(StringTable.akg(), StringTable.ajv()).Replace(StringTable.akf(), StringTable.ajv()).ToLower();
+                    
+                    // A substring match is enough, and the first entry in list order that matches
+                    // wins. An empty wanted alias matches every entry, so the first entry is
+                    // taken.
+                    if ((entryAlias.Contains(wanted)) || (entryAlias == wanted)) {
+                    
+                        try {
+                        
+                            // FileMode.Create truncates any file already at the target path.
+                            FileStream target = new FileStream(targetPath, FileMode.Create);
+                            
+                            if (target != null) {
+                            
+                                Stream source = this.Archive.GetInputStream(entry.Entry);
+                                source.CopyTo(target);
+                
+                                target.Close();
+                                source.Close();
+                            }
+
+                            // The loop stops after the first match even when copying failed, so a
+                            // later, better match is never tried.
+                            break;
+
+                        } catch {
+                            break;
+                        }
+                    }
+                }
+            
+            } catch {
+            }
+                 
+            // The returned path is the intended target whether or not anything was extracted.
+            return(targetPath);
+        }
+
+        private static bool IsWithinDirectory(string directory, string path) {
+
+            // A null or empty directory means the current working directory, which is how
+            // Path.Combine treats an empty base.
+            String root = Path.GetFullPath(String.IsNullOrEmpty(directory) ? Directory.GetCurrentDirectory() : directory);
+
+            // The trailing separator stops a sibling that only shares a prefix from passing the
+            // check. With a root of "/tmp/a", the path "/tmp/ab/x" would match a bare prefix test
+            // but does not match "/tmp/a/".
+            if (!root.EndsWith(MailMessageConverter.directorySeparator)) {
+
+                root = root + MailMessageConverter.directorySeparator;
+            }
+
+            // Both sides are made absolute before comparing, so relative segments are resolved
+            // first. The comparison is ordinal and therefore case-sensitive.
+            return(Path.GetFullPath(path).StartsWith(root, StringComparison.Ordinal));
+        }
+
+        public DateTime ParseDate(string value) {
+        
+            // Null or empty input gives the current local time instead of throwing. A converted
+            // item with a missing date therefore shows the time of conversion.
+            if (!(String.IsNullOrEmpty(value))) {
+
+                // One token is replaced before parsing so that DateTime.Parse accepts the
+                // archive's date text.
+                value = value.Replace(StringTable.aqt(), StringTable.alp());
+                MailMessageConverter.dateFormat.LongTimePattern = MailMessageConverter.longTimePattern;
+                
+                // Parsing uses the current culture and throws FormatException on text it cannot
+                // read. Every caller relies on its own catch for that.
+                return(DateTime.Parse(value));
+            }
+            
+            return(DateTime.Now);
+        }
+        
+        public List<AttachmentData> ParseAttachments(XElement source) {
+        
+            List<AttachmentData> attachments = new List<AttachmentData>();
+         
+            // Only child elements with the attachment name are collected. Each one keeps all its
+            // attributes in document order.
+            foreach (XElement element in source.Elements()) {
+
+                if (element.Name.ToString() == StringTable.aqu()) {
+                
+                    List<XmlAttributeData> attributes = this.ParseAttributes(element); 
+
+                    AttachmentData attachment = new AttachmentData();
+                    attachment.vh(attributes);
+                    attachments.Add(attachment);
+                }
+            }
+
+            return(attachments);
+        }
+ 
+        public List<XmlAttributeData> ParseAttributes(XElement source) {
+        
+            List<XmlAttributeData> attributes = new List<XmlAttributeData>();
+            
+            foreach (XAttribute attribute in source.Attributes()) {
+
+                XmlAttributeData data = new XmlAttributeData();
+                // The local name is used, so any namespace prefix on the attribute is dropped.
+                data.uw(attribute.Name.LocalName);
+
+                String value = attribute.Value;
+                // Two different tokens both become StringTable.akg(), so the value keeps only one
+                // form of that token.
+                value = value.Replace(StringTable.aqv(), StringTable.akg());
+                value = value.Replace(StringTable.aqw(), StringTable.akg());
+                
+                data.ux(value);
+
+                attributes.Add(data);
+            }
+
+            return(attributes);
+        }
+
+        public List<ExportItem> ParseRecipients(XElement source) {
+
+            List<ExportItem> recipients = new List<ExportItem>();
+            
+            // Three element names produce recipients. The third uses its own set of attribute keys
+            // for the same three fields. A recipient is added even when none of its attributes
+            // match, so the list may hold empty entries.
+            foreach (XElement element in source.Elements()) {
+            
+                String name = element.Name.ToString();
+                
+                if (name == StringTable.aqx()) {
+                    
+                    List<XmlAttributeData> attributes = this.ParseAttributes(element);
+                    
+                    ExportItem recipient = new ExportItem();
+                    
+                    foreach (XmlAttributeData attribute in attributes) {
+
+                        if (attribute.uw() == StringTable.aqy()) {
+                        
+                            recipient.vc(attribute.ux());
+                        
+                        } else if (attribute.uw() == StringTable.aqz()) {
+                        
+                            recipient.vd(attribute.ux());
+                        
+                        } else if (attribute.uw() == StringTable.ara()) {
+                        
+                            recipient.vb(attribute.ux());
+                        }
+                    }
+                    
+                    recipients.Add(recipient);
+
+                } else if (name == StringTable.arb()) {
+                    
+                    List<XmlAttributeData> attributes = this.ParseAttributes(element);
+                    
+                    ExportItem recipient = new ExportItem();
+                    
+                    foreach (XmlAttributeData attribute in attributes) {
+                    
+                        if (attribute.uw() == StringTable.aqy()) {
+                        
+                            recipient.vc(attribute.ux());
+                        
+                        } else if (attribute.uw() == StringTable.aqz()) {
+                        
+                            recipient.vd(attribute.ux());
+                        
+                        } else if (attribute.uw() == StringTable.ara()) {
+                        
+                            recipient.vb(attribute.ux());
+                        }
+                    }
+
+                    recipients.Add(recipient);
+
+                } else if (name == StringTable.arc()) {
+
+                    List<XmlAttributeData> attributes = this.ParseAttributes(element);
+                    
+                    ExportItem recipient = new ExportItem();
+                    
+                    foreach (XmlAttributeData attribute in attributes) {
+                    
+                        if (attribute.uw() == StringTable.ard()) {
+                        
+                            recipient.vc(attribute.ux());
+                        
+                        } else if (attribute.uw() == StringTable.are()) {
+                        
+                            recipient.vd(attribute.ux());
+                        
+                        } else if (attribute.uw() == StringTable.arf()) {
+                        
+                            recipient.vb(attribute.ux());
+                        }
+                    }
+
+                    recipients.Add(recipient);
+                }
+            } 
+            
+            return(recipients);
+        }
+        
+        /// <summary>
+        /// For a repeated element name, the later element wins. Unknown element names are ignored.
+        /// </summary>
+        public MessageData ParseMessageData(XElement source) {
+
+            MessageData data = new MessageData();
+
+            foreach (XElement element in source.Elements()) {
+ 
+                String name = element.Name.ToString();
+
+                if (name == StringTable.arg()) {
+
+                    if (element.HasElements) {
+                        data.tc(this.ParseAttachments(element));
+                    }
+
+                } else if (name == StringTable.arh()) {
+
+                    data.td(element.Value);
+
+                } else if (name == StringTable.ari()) {
+
+                    if (element.HasElements) {
+                        data.tc(this.ParseRecipients(element));
+                    }
+
+                } else if (name == StringTable.arj()) {
+
+                    data.te(element.Value);
+
+                } else if (name == StringTable.ark()) {
+
+                    data.tf(element.Value);
+
+                } else if (name == StringTable.arl()) {
+
+                    // The date goes in as text produced by DateTime.ToString() in the current
+                    // culture. ConvertMessage parses it back with the same culture, so both steps
+                    // must run under one culture.
+                    data.tg(this.ParseDate(element.Value).ToString());
+
+                } else if (name == StringTable.arm()) {
+
+                    data.th(this.ParseDate(element.Value).ToString());
+
+                } else if (name == StringTable.arn()) {
+
+                    data.ti(this.ParseDate(element.Value).ToString());
+
+                } else if (name == StringTable.aro()) {
+
+                    data.tj(this.ParseDate(element.Value).ToString());
+
+                } else if (name == StringTable.arp()) {
+
+                    data.tk(this.ParseDate(element.Value).ToString());
+
+                } else if (name == StringTable.arq()) {
+
+                    data.tl(this.ParseDate(element.Value).ToString());
+
+                } else if (name == StringTable.arr()) {
+
+                    data.tm(this.ParseDate(element.Value).ToString());
+
+                } else if (name == StringTable.ars()) {
+
+                    data.tn(element.Value);
+
+                } else if (name == StringTable.art()) {
+
+                    data.to(element.Value);
+
+                } else if (name == StringTable.aru()) {
+
+                    data.tp(element.Value);
+
+                } else if (name == StringTable.arv()) {
+
+                    if (element.HasElements) {
+                        data.te(this.ParseRecipients(element));
+                    }
+
+                } else if (name == StringTable.arw()) {
+
+                    if (element.HasElements) {
+                        data.td(this.ParseRecipients(element));
+                    }
+
+                } else if (name == StringTable.arx()) {
+
+                    if (element.HasElements) {
+                        data.tf(this.ParseRecipients(element));
+                    }
+
+                } else if (name == StringTable.ary()) {
+
+                    if (element.HasElements) {
+                        data.tg(this.ParseRecipients(element));
+                    }
+
+                } else if (name == StringTable.arz()) {
+
+                    if (element.HasElements) {
+                        data.th(this.ParseRecipients(element));
+                    }
+
+                } else if (name == StringTable.asa()) {
+
+                    data.tr(element.Value);
+
+                } else if (name == StringTable.asb()) {
+
+                    data.tc(element.Value);
+
+                } else if (name == StringTable.asc()) {
+
+                    // Two tokens are removed from the value before it is stored.
+                    String value = element.Value;
+                    value = value.Replace(StringTable.asm(), StringTable.ajv());
+                    value = value.Replace(StringTable.asn(), StringTable.ajv());
+
+                    data.tq(value);
+
+                } else if (name == StringTable.asd()) {
+
+                    String value = element.Value;
+                    value = value.Replace(StringTable.asm(), StringTable.ajv());
+                    value = value.Replace(StringTable.asn(), StringTable.ajv());
+
+                    data.ts(value);
+
+                } else if (name == StringTable.ase()) {
+
+                    data.tt(element.Value);
+
+                } else if (name == StringTable.asf()) {
+
+                    data.tu(element.Value);
+
+                } else if (name == StringTable.asg()) {
+
+                    data.tv(element.Value);
+
+                } else if (name == StringTable.ash()) {
+
+                    data.tw(element.Value);
+
+                } else if (name == StringTable.asi()) {
+
+                    data.tx(element.Value);
+
+                } else if (name == StringTable.asj()) {
+
+                    data.ty(element.Value);
+
+                } else if (name == StringTable.ask()) {
+
+                    data.tz(element.Value);
+
+                } else if (name == StringTable.asl()) {
+
+                    data.ua(element.Value);
+                }
+            }
+
+            return(data);
+        }
+
+        public RecordBatch ParseContact(XElement source) {
+
+            RecordBatch contact = new RecordBatch();
+
+            foreach (XElement element in source.Elements()) {
+
+                String name = element.Name.ToString();
+
+                // ParseContact has no try inside the loop, so one unreadable date throws out of
+                // the whole contact.
+                if (name == StringTable.aso()) {
+                    if (element.HasElements) { contact.ItemList1 = this.ParseRecipients(element); }
+                } else if (name == StringTable.asp()) {
+                    if (element.HasElements) { contact.ItemList2 = this.ParseRecipients(element); }
+                } else if (name == StringTable.asq()) {
+                    if (element.HasElements) { contact.ItemList3 = this.ParseRecipients(element); }
+                } else if (name == StringTable.asr()) {
+                    if (element.HasElements) { contact.ItemList4 = this.ParseRecipients(element); }
+                } else if (name == StringTable.ass()) {
+                    if (element.HasElements) { contact.ItemList5 = this.ParseRecipients(element); }
+                } else if (name == StringTable.ast()) {
+                    if (element.HasElements) { contact.ItemList6 = this.ParseRecipients(element); }
+                } else if (name == StringTable.asu()) {
+                    // A present but empty element gives the current time, because ParseDate falls
+                    // back to DateTime.Now. The null check after it never fires.
+                    contact.TextValue1 = this.ParseDate(element.Value).ToString();
+                    if (String.IsNullOrEmpty(contact.TextValue1)) { contact.TextValue1 = null; }
+                } else if (name == StringTable.asv()) {
+                    contact.TextValue2 = this.ParseDate(element.Value).ToString();
+                    if (String.IsNullOrEmpty(contact.TextValue2)) { contact.TextValue2 = null; }
+                } else if (name == StringTable.asw()) {
+                    contact.TextValue3 = this.ParseDate(element.Value).ToString();
+                    if (String.IsNullOrEmpty(contact.TextValue3)) { contact.TextValue3 = null; }
+                } else if (name == StringTable.asx()) {
+                    contact.TextValue4 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue4)) { contact.TextValue4 = null; }
+                } else if (name == StringTable.asy()) {
+                    contact.TextValue5 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue5)) { contact.TextValue5 = null; }
+                } else if (name == StringTable.asz()) {
+                    contact.TextValue6 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue6)) { contact.TextValue6 = null; }
+                } else if (name == StringTable.ata()) {
+                    contact.TextValue7 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue7)) { contact.TextValue7 = null; }
+                } else if (name == StringTable.atb()) {
+                    contact.TextValue8 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue8)) { contact.TextValue8 = null; }
+                } else if (name == StringTable.atc()) {
+                    contact.TextValue9 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue9)) { contact.TextValue9 = null; }
+                } else if (name == StringTable.atd()) {
+                    contact.TextValue10 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue10)) { contact.TextValue10 = null; }
+                } else if (name == StringTable.ate()) {
+                    contact.TextValue11 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue11)) { contact.TextValue11 = null; }
+                } else if (name == StringTable.atf()) {
+                    contact.TextValue12 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue12)) { contact.TextValue12 = null; }
+                } else if (name == StringTable.atg()) {
+                    contact.TextValue13 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue13)) { contact.TextValue13 = null; }
+                } else if (name == StringTable.ath()) {
+                    contact.TextValue14 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue14)) { contact.TextValue14 = null; }
+                } else if (name == StringTable.ati()) {
+                    contact.TextValue15 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue15)) { contact.TextValue15 = null; }
+                } else if (name == StringTable.atj()) {
+                    contact.TextValue16 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue16)) { contact.TextValue16 = null; }
+                } else if (name == StringTable.atk()) {
+                    contact.TextValue17 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue17)) { contact.TextValue17 = null; }
+                } else if (name == StringTable.atl()) {
+                    contact.TextValue18 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue18)) { contact.TextValue18 = null; }
+                } else if (name == StringTable.atm()) {
+                    contact.TextValue19 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue19)) { contact.TextValue19 = null; }
+                } else if (name == StringTable.atn()) {
+                    contact.TextValue20 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue20)) { contact.TextValue20 = null; }
+                } else if (name == StringTable.ato()) {
+                    contact.TextValue21 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue21)) { contact.TextValue21 = null; }
+                } else if (name == StringTable.atp()) {
+                    contact.TextValue22 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue22)) { contact.TextValue22 = null; }
+                } else if (name == StringTable.atq()) {
+                    contact.TextValue23 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue23)) { contact.TextValue23 = null; }
+                } else if (name == StringTable.atr()) {
+                    contact.TextValue24 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue24)) { contact.TextValue24 = null; }
+                } else if (name == StringTable.ats()) {
+                    contact.TextValue25 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue25)) { contact.TextValue25 = null; }
+                } else if (name == StringTable.att()) {
+                    contact.TextValue26 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue26)) { contact.TextValue26 = null; }
+                } else if (name == StringTable.atu()) {
+                    contact.TextValue27 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue27)) { contact.TextValue27 = null; }
+                } else if (name == StringTable.atv()) {
+                    contact.TextValue28 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue28)) { contact.TextValue28 = null; }
+                } else if (name == StringTable.atw()) {
+                    contact.TextValue29 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue29)) { contact.TextValue29 = null; }
+                } else if (name == StringTable.atx()) {
+                    contact.TextValue30 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue30)) { contact.TextValue30 = null; }
+                } else if (name == StringTable.aty()) {
+                    contact.TextValue31 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue31)) { contact.TextValue31 = null; }
+                } else if (name == StringTable.atz()) {
+                    contact.TextValue32 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue32)) { contact.TextValue32 = null; }
+                } else if (name == StringTable.aua()) {
+                    contact.TextValue33 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue33)) { contact.TextValue33 = null; }
+                } else if (name == StringTable.aub()) {
+                    contact.TextValue34 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue34)) { contact.TextValue34 = null; }
+                } else if (name == StringTable.auc()) {
+                    contact.TextValue35 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue35)) { contact.TextValue35 = null; }
+                } else if (name == StringTable.aud()) {
+                    contact.TextValue36 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue36)) { contact.TextValue36 = null; }
+                } else if (name == StringTable.aue()) {
+                    contact.TextValue37 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue37)) { contact.TextValue37 = null; }
+                } else if (name == StringTable.auf()) {
+                    contact.TextValue38 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue38)) { contact.TextValue38 = null; }
+                } else if (name == StringTable.aug()) {
+                    contact.TextValue39 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue39)) { contact.TextValue39 = null; }
+                } else if (name == StringTable.auh()) {
+                    contact.TextValue40 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue40)) { contact.TextValue40 = null; }
+                } else if (name == StringTable.aui()) {
+                    contact.TextValue41 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue41)) { contact.TextValue41 = null; }
+                } else if (name == StringTable.auj()) {
+                    contact.TextValue42 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue42)) { contact.TextValue42 = null; }
+                } else if (name == StringTable.auk()) {
+                    contact.TextValue43 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue43)) { contact.TextValue43 = null; }
+                } else if (name == StringTable.aul()) {
+                    contact.TextValue44 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue44)) { contact.TextValue44 = null; }
+                } else if (name == StringTable.aum()) {
+                    contact.TextValue45 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue45)) { contact.TextValue45 = null; }
+                } else if (name == StringTable.aun()) {
+                    contact.TextValue46 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue46)) { contact.TextValue46 = null; }
+                } else if (name == StringTable.auo()) {
+                    contact.TextValue47 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue47)) { contact.TextValue47 = null; }
+                } else if (name == StringTable.aup()) {
+                    contact.TextValue48 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue48)) { contact.TextValue48 = null; }
+                } else if (name == StringTable.auq()) {
+                    contact.TextValue49 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue49)) { contact.TextValue49 = null; }
+                } else if (name == StringTable.aur()) {
+                    contact.TextValue50 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue50)) { contact.TextValue50 = null; }
+                } else if (name == StringTable.aus()) {
+                    contact.TextValue51 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue51)) { contact.TextValue51 = null; }
+                } else if (name == StringTable.aut()) {
+                    contact.TextValue52 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue52)) { contact.TextValue52 = null; }
+                } else if (name == StringTable.auu()) {
+                    contact.TextValue53 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue53)) { contact.TextValue53 = null; }
+                } else if (name == StringTable.auv()) {
+                    contact.TextValue54 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue54)) { contact.TextValue54 = null; }
+                } else if (name == StringTable.auw()) {
+                    contact.TextValue55 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue55)) { contact.TextValue55 = null; }
+                } else if (name == StringTable.aux()) {
+                    contact.TextValue56 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue56)) { contact.TextValue56 = null; }
+                } else if (name == StringTable.auy()) {
+                    contact.TextValue57 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue57)) { contact.TextValue57 = null; }
+                } else if (name == StringTable.auz()) {
+                    contact.TextValue58 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue58)) { contact.TextValue58 = null; }
+                } else if (name == StringTable.ava()) {
+                    contact.TextValue59 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue59)) { contact.TextValue59 = null; }
+                } else if (name == StringTable.avb()) {
+                    contact.TextValue60 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue60)) { contact.TextValue60 = null; }
+                } else if (name == StringTable.avc()) {
+                    contact.TextValue61 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue61)) { contact.TextValue61 = null; }
+                } else if (name == StringTable.avd()) {
+                    contact.TextValue62 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue62)) { contact.TextValue62 = null; }
+                } else if (name == StringTable.ave()) {
+                    contact.TextValue63 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue63)) { contact.TextValue63 = null; }
+                } else if (name == StringTable.avf()) {
+                    contact.TextValue64 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue64)) { contact.TextValue64 = null; }
+                } else if (name == StringTable.avg()) {
+                    contact.TextValue65 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue65)) { contact.TextValue65 = null; }
+                } else if (name == StringTable.avh()) {
+                    contact.TextValue66 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue66)) { contact.TextValue66 = null; }
+                } else if (name == StringTable.avi()) {
+                    contact.TextValue67 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue67)) { contact.TextValue67 = null; }
+                } else if (name == StringTable.avj()) {
+                    contact.TextValue68 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue68)) { contact.TextValue68 = null; }
+                } else if (name == StringTable.avk()) {
+                    contact.TextValue69 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue69)) { contact.TextValue69 = null; }
+                } else if (name == StringTable.avl()) {
+                    contact.TextValue70 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue70)) { contact.TextValue70 = null; }
+                } else if (name == StringTable.avm()) {
+                    contact.TextValue71 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue71)) { contact.TextValue71 = null; }
+                } else if (name == StringTable.avn()) {
+                    contact.TextValue72 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue72)) { contact.TextValue72 = null; }
+                } else if (name == StringTable.avo()) {
+                    contact.TextValue73 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue73)) { contact.TextValue73 = null; }
+                } else if (name == StringTable.avp()) {
+                    contact.TextValue74 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue74)) { contact.TextValue74 = null; }
+                } else if (name == StringTable.avq()) {
+                    contact.TextValue75 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue75)) { contact.TextValue75 = null; }
+                } else if (name == StringTable.avr()) {
+                    contact.TextValue76 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue76)) { contact.TextValue76 = null; }
+                } else if (name == StringTable.avs()) {
+                    contact.TextValue77 = element.Value;
+                    if (String.IsNullOrEmpty(contact.TextValue77)) { contact.TextValue77 = null; }
+                }
+            }
+
+            return(contact);
+        }
+
+        public MetadataRecord ParseCalendar(XElement source) {
+            
+            MetadataRecord record = new MetadataRecord();
+            
+            foreach (XElement element in source.Elements()) {
+            
+                String name = element.Name.ToString();
+
+                // Each element has its own try, so a bad value skips only that field and parsing
+                // goes on.
+                try {
+
+                    if (name == StringTable.avt()) {
+
+                        if (element.HasElements) {
+                            record.Entries = this.ParseRecipients(element);
+                        }
+
+                    } else if (name == StringTable.avu()) {
+
+                        record.Price = element.Value;
+                        if (String.IsNullOrEmpty(record.Price)) { record.Price = null; }
+
+                    } else if (name == StringTable.avv()) {
+
+                        record.Color = element.Value;
+                        if (String.IsNullOrEmpty(record.Color)) { record.Color = null; }
+
+                    } else if (name == StringTable.avw()) {
+
+                        record.Size = element.Value;
+                        if (String.IsNullOrEmpty(record.Size)) { record.Size = null; }
+
+                    } else if (name == StringTable.avs()) {
+
+                        record.Code = element.Value;
+                        if (String.IsNullOrEmpty(record.Code)) { record.Code = null; }
+
+                    } else if (name == StringTable.avx()) {
+
+                        record.Title = element.Value;
+                        if (String.IsNullOrEmpty(record.Title)) { record.Title = null; }
+
+                    } else if (name == StringTable.avy()) {
+
+                        record.Author = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Author)) { record.Author = null; }
+
+                    } else if (name == StringTable.avz()) {
+
+                        record.Genre = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Genre)) { record.Genre = null; }
+
+                    } else if (name == StringTable.awa()) {
+
+                        record.Format = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Format)) { record.Format = null; }
+
+                    } else if (name == StringTable.awb()) {
+
+                        record.Region = element.Value;
+                        if (String.IsNullOrEmpty(record.Region)) { record.Region = null; }
+
+                    } else if (name == StringTable.awc()) {
+
+                        record.Year = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Year)) { record.Year = null; }
+
+                    } else if (name == StringTable.awd()) {
+
+                        record.Edition = element.Value;
+                        if (String.IsNullOrEmpty(record.Edition)) { record.Edition = null; }
+
+                    } else if (name == StringTable.awe()) {
+
+                        record.Publisher = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Publisher)) { record.Publisher = null; }
+
+                    } else if (name == StringTable.awf()) {
+
+                        record.Isbn = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Isbn)) { record.Isbn = null; }
+
+                    } else if (name == StringTable.awg()) {
+
+                        record.Language = element.Value;
+                        if (String.IsNullOrEmpty(record.Language)) { record.Language = null; }
+
+                    } else if (name == StringTable.awh()) {
+
+                        record.Series = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Series)) { record.Series = null; }
+
+                    } else if (name == StringTable.awi()) {
+
+                        record.Volume = element.Value;
+                        if (String.IsNullOrEmpty(record.Volume)) { record.Volume = null; }
+
+                    } else if (name == StringTable.awj()) {
+
+                        record.Summary = element.Value;
+                        if (String.IsNullOrEmpty(record.Summary)) { record.Summary = null; }
+
+                    } else if (name == StringTable.awk()) {
+
+                        record.Tags = element.Value;
+                        if (String.IsNullOrEmpty(record.Tags)) { record.Tags = null; }
+
+                    } else if (name == StringTable.awl()) {
+
+                        record.Rating = element.Value;
+                        if (String.IsNullOrEmpty(record.Rating)) { record.Rating = null; }
+
+                    } else if (name == StringTable.awm()) {
+
+                        record.Location = element.Value;
+                        if (String.IsNullOrEmpty(record.Location)) { record.Location = null; }
+
+                    } else if (name == StringTable.awn()) {
+
+                        record.Shelf = element.Value;
+                        if (String.IsNullOrEmpty(record.Shelf)) { record.Shelf = null; }
+
+                    } else if (name == StringTable.awo()) {
+
+                        record.Stock = element.Value;
+                        if (String.IsNullOrEmpty(record.Stock)) { record.Stock = null; }
+
+                    } else if (name == StringTable.awp()) {
+
+                        record.Condition = element.Value;
+                        if (String.IsNullOrEmpty(record.Condition)) { record.Condition = null; }
+
+                    } else if (name == StringTable.awq()) {
+
+                        record.Notes = element.Value;
+                        if (String.IsNullOrEmpty(record.Notes)) { record.Notes = null; }
+
+                    } else if (name == StringTable.awr()) {
+
+                        record.Donor = element.Value;
+                        if (String.IsNullOrEmpty(record.Donor)) { record.Donor = null; }
+
+                    } else if (name == StringTable.aws()) {
+
+                        record.Origin = element.Value;
+                        if (String.IsNullOrEmpty(record.Origin)) { record.Origin = null; }
+
+                    } else if (name == StringTable.awt()) {
+
+                        record.Batch = element.Value;
+                        if (String.IsNullOrEmpty(record.Batch)) { record.Batch = null; }
+
+                    } else if (name == StringTable.awu()) {
+
+                        record.Serial = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Serial)) { record.Serial = null; }
+
+                    } else if (name == StringTable.awv()) {
+
+                        record.Model = element.Value;
+                        if (String.IsNullOrEmpty(record.Model)) { record.Model = null; }
+                    }
+
+                } catch {
+                }
+            }
+            
+            return(record);
+        }
+
+        public TextRecord2 ParseTask(XElement source) {
+ 
+            TextRecord2 record = new TextRecord2();
+
+            foreach (XElement element in source.Elements()) {
+            
+                String name = element.Name.ToString();
+
+                // A failed field is skipped, and the fields already read are kept.
+                try {
+
+                    if (name == StringTable.aww()) {
+
+                        record.Value1 = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Value1)) { record.Value1 = null; }
+
+                    } else if (name == StringTable.awx()) {
+
+                        record.Value2 = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Value2)) { record.Value2 = null; }
+
+                    } else if (name == StringTable.awy()) {
+
+                        record.Value3 = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Value3)) { record.Value3 = null; }
+
+                    } else if (name == StringTable.awz()) {
+
+                        record.Value4 = element.Value;
+                        if (String.IsNullOrEmpty(record.Value4)) { record.Value4 = null; }
+
+                    } else if (name == StringTable.axa()) {
+
+                        record.Value5 = element.Value;
+                        if (String.IsNullOrEmpty(record.Value5)) { record.Value5 = null; }
+
+                    } else if (name == StringTable.axb()) {
+
+                        record.Value6 = element.Value;
+                        if (String.IsNullOrEmpty(record.Value6)) { record.Value6 = null; }
+
+                    } else if (name == StringTable.axc()) {
+
+                        record.Value7 = element.Value;
+                        if (String.IsNullOrEmpty(record.Value7)) { record.Value7 = null; }
+
+                    } else if (name == StringTable.axd()) {
+
+                        record.Value8 = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Value8)) { record.Value1 = null; }
+                    }
+
+                } catch {
+                }
+            }
+          
+            return(record);
+        }
+        
+        public ShortRecord ParseNote(XElement source) {
+            
+            ShortRecord record = new ShortRecord();
+            
+            foreach (XElement element in source.Elements()) {
+            
+                String name = element.Name.ToString();
+
+                try {
+
+                    if (name == StringTable.axe()) {
+
+                        record.Value1 = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Value1)) { record.Value1 = null; }
+
+                    } else if (name == StringTable.axf()) {
+
+                        record.Value2 = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.Value2)) { record.Value2 = null; }
+
+                    } else if (name == StringTable.axg()) {
+
+                        record.Value3 = element.Value;
+                        if (String.IsNullOrEmpty(record.Value3)) { record.Value3 = null; }
+
+                    } else if (name == StringTable.axh()) {
+
+                        record.Value4 = element.Value;
+                        if (String.IsNullOrEmpty(record.Value4)) { record.Value4 = null; }
+                    }
+
+                } catch {
+                }
+            }
+
+            return(record);
+        }
+
+        /// <summary>
+        /// The text must not be null, since Replace is called on it directly.
+        /// </summary>
+        public string SanitizeText(string text)
+        {
+            // These four replacements must stay matched with the reverse pairs in RestoreText, or
+            // restored text will differ from the source.
+            text = text.Replace(StringTable.axi(), StringTable.axj());
+            text = text.Replace(StringTable.axk(), StringTable.axl());
+            text = text.Replace(StringTable.axm(), StringTable.axn());
+            text = text.Replace(StringTable.axo(), StringTable.axp());
+
+            // Replace control characters with spaces.
+            text = text.Replace((char)0, ' ');
+            text = text.Replace((char)1, ' ');
+            text = text.Replace((char)2, ' ');
+            text = text.Replace((char)3, ' ');
+            text = text.Replace((char)4, ' ');
+            text = text.Replace((char)5, ' ');
+            text = text.Replace((char)6, ' ');
+            text = text.Replace((char)7, ' ');
+            text = text.Replace((char)8, ' ');
+            text = text.Replace((char)9, ' ');
+            text = text.Replace((char)16, ' ');
+            // This token is removed rather than replaced.
+            text = text.Replace(StringTable.axq(), string.Empty);
+
+            return text;
+        }
+
+        public string RestoreText(string text)
+        {
+            // Null or empty input gives StringTable.ajv(), so callers never receive null from
+            // here.
+            if (String.IsNullOrEmpty(text) == false)
+            {
+                // The replacements run in a fixed order, and a later one can act on text produced
+                // by an earlier one. Reordering them changes the result.
+                text = text.Replace(StringTable.axj(), StringTable.axi());
+                text = text.Replace(StringTable.axn(), StringTable.axm());
+                text = text.Replace(StringTable.axp(), StringTable.axo());
+                text = text.Replace(StringTable.axl(), StringTable.axk());
+                text = text.Replace(StringTable.axr(), StringTable.axs());
+                text = text.Replace(StringTable.axt(), StringTable.axu());
+                text = text.Replace(StringTable.axv(), StringTable.axk());
+                text = text.Replace(StringTable.axw(), StringTable.axx());
+                text = text.Replace(StringTable.axy(), StringTable.axz());
+            }
+            else
+            {
+                text = StringTable.ajv();
+            }
+
+            return text;
+        }
+
+        // Converts a list of recipients to a MailAddressCollection
+        public Aspose.Email.MailAddressCollection ToMailAddresses(List<ExportItem> recipients) {
+            
+            // A null list gives an empty collection. A recipient whose address Aspose rejects is
+            // skipped without error.
+            Aspose.Email.MailAddressCollection addresses = new Aspose.Email.MailAddressCollection();
+              
+            if (recipients != null) {
+            
+                foreach (ExportItem recipient in recipients) {
+                
+                    try {
+                    
+                        String displayName = StringTable.ajv();
+                        String address     = StringTable.ajv();
+
+                        if (!String.IsNullOrEmpty(recipient.vb())) {
+                            displayName = recipient.vb();
+                        }
+                        
+                        if (!String.IsNullOrEmpty(recipient.vd())) {
+                            address = recipient.vd();
+                        }
+                        
+                        // A missing name or address falls back to StringTable.ajv() instead of
+                        // null.
+                        Aspose.Email.MailAddress mailAddress = new Aspose.Email.MailAddress(address, displayName);
+                        addresses.Add(mailAddress);
+
+                    } catch {
+                    }
+                }
+            }
+                
+            return addresses;
+        }
+
+        public string JoinRecipients(List<ExportItem> recipients)
+        {
+            List<string> parts = new List<string>();
+   
+            String result = StringTable.ajv();
+   
+            // A null element in the list would throw here. Callers pass lists built by
+            // ParseRecipients, which never adds null.
+            if (recipients != null) {
+         
+                foreach (ExportItem recipient in recipients) {
+
+                    String part = StringTable.ajv();
+            
+                    // The name is preferred, with the address used in its place when there is
+                    // none. The address is then also appended between the two wrapper strings, so
+                    // a recipient with only an address shows it twice.
+                    if (!String.IsNullOrEmpty(recipient.vb())) {
+       
+                        part = part + recipient.vb();
+       
+                    } else if (!String.IsNullOrEmpty(recipient.vd())) {
+       
+                        part = part + recipient.vd();
+                    }
+
+                    if (!String.IsNullOrEmpty(recipient.vd())) {
+          
+                        part = part + StringTable.aya() + recipient.vd() + StringTable.ayb();
+                    }
+            
+                    parts.Add(part);
+                }
+
+                // A null list gives StringTable.ajv(). An empty list gives an empty join.
+                result = String.Join(StringTable.ayc(), parts.ToArray());
+            }
+          
+            return(result);
+        }
+
+        public ItemEnvelope ExtractEntry(ZipEntry entry) {
+
+            ItemEnvelope envelope = new ItemEnvelope();
+            
+            if (entry != null) {
+
+                try {
+
+                    if (String.IsNullOrEmpty(this.BasePath)) {
+
+                        // With no BasePath set, the system temp directory is used and stored, so
+                        // later calls on this instance use it too.
+                        this.BasePath = Path.GetTempPath();
+                    }
+                        
+                    String directory = this.BasePath + StringTable.ayd();
+                    directory        = directory.Replace(StringTable.ake(), StringTable.akf());
+
+                    if (!Directory.Exists(directory)) {
+
+                        Directory.CreateDirectory(directory);
+                    }
+                    
+                    // Only the file name of the entry is kept, so the archive's folder structure
+                    // never reaches the disk.
+                    String fileName = directory + Path.GetFileName(entry.Name);
+            
+                    // An existing file with the same name is reused rather than extracted again.
+                    // Entries in different archive folders that share a file name therefore read
+                    // the same file.
+                    if (!File.Exists(fileName)) {
+
+                        try {
+                        
+                            FileStream target = new FileStream(fileName, FileMode.Create);
+                            
+                            if (target != null) {
+
+                                Stream source = this.Archive.GetInputStream(entry);
+                                source.CopyTo(target);
+                
+                                target.Close();
+                                source.Close();
+                            }
+
+                        } catch(Exception ex) {
+                    
+                            System.Console.WriteLine(ex.Message);
+                        }
+                    }
+
+                    if (File.Exists(fileName)) {
+
+                        try {
+
+                            StreamReader reader = new StreamReader(fileName);
+                            String text = reader.ReadToEnd();
+                            // Cleaning must happen before XmlReader opens the file. The cleaned
+                            // text replaces the extracted copy, so a second pass reads the already
+                            // cleaned version.
+                            text = this.SanitizeText(text);
+                            reader.Close();
+
+                            File.WriteAllText(fileName, text);
+                        
+                        } catch {
+                        }
+
+                        try {
+                        
+                            XmlReader xmlReader = XmlReader.Create(fileName);
+                            XDocument document  = XDocument.Load(xmlReader);
+                            // Any parse failure leaves the default empty envelope, so callers get
+                            // an item with no data rather than an exception.
+                            envelope            = this.ParseItem(document.Root);
+                            
+                        } catch {
+                        }
+                    }
+
+                } catch {
+                }
+            }
+            
+            try {
+            
+                if ((envelope.up() != null) && (envelope.up().tc() != null)) {
+                
+                    String attachmentDirectory = Path.Combine(this.BasePath, StringTable.aye());
+                
+                    try {
+
+                        // The attachment folder is emptied for each entry. Paths recorded for
+                        // attachments of an earlier entry stop existing once the next entry is
+                        // extracted, so they must be used before that.
+                        MailMessageConverter.DeleteDirectory(attachmentDirectory, true);
+
+                        if (!Directory.Exists(attachmentDirectory)) {
+
+                            Directory.CreateDirectory(attachmentDirectory);
+                        }
+
+                    } catch {
+                    
+                        // If the folder cannot be reset, attachments go straight into BasePath
+                        // instead.
+                        attachmentDirectory = this.BasePath;
+                    }
+
+                    foreach (AttachmentData attachment in envelope.up().tc()) {
+
+                        try {
+
+                            String attachmentName  = StringTable.ajv();
+                            String attachmentAlias = StringTable.ajv();
+                            String attachmentPath  = StringTable.ajv();
+
+                            foreach (XmlAttributeData attribute in attachment.vh()) {
+                                
+                                // Attribute names are lower-cased before comparing, so the keys in
+                                // StringTable must be lower case to match.
+                                if (attribute.uw().ToLower() == StringTable.ayf()) {
+                                
+                                    attachmentName = attribute.ux();
+
+                                } else if (attribute.uw().ToLower() == StringTable.ayg()) {
+                                
+                                    // Only the alias is passed through RestoreText. The name is
+                                    // used as read, because it becomes a path on disk.
+                                    attachmentAlias = this.RestoreText(attribute.ux());
+                                }
+                            }
+                            
+                            attachmentPath = this.ExtractAttachment(attachmentName, attachmentAlias, this.Entries, attachmentDirectory);
+
+                            // ExtractAttachment returns a path even when nothing was written, so
+                            // the file's existence is the only sign of success.
+                            if (File.Exists(attachmentPath)) {
+                                
+                                // Recording the path is what lets ConvertMessage pick the
+                                // attachment up. Attachments without a file keep their original
+                                // attribute list and are skipped there.
+                                attachment.vh(attachmentPath);
+                                attachment.vi(attachmentName);
+                            }
+
+                        } catch {
+                        }
+                    }
+                }
+            } catch {
+            }
+            
+            return(envelope);
+        }
+
+        public ItemEnvelope ReadEntryXml(ZipEntry entry) {
+
+            ItemEnvelope envelope = new ItemEnvelope();
+
+            if (entry != null) {
+
+                try {
+
+                    String text     = StringTable.ajv();
+                    String fileName = this.BasePath + MailMessageConverter.directorySeparator + entry.Name;
+
+                    // An entry name that resolves outside BasePath yields an empty envelope, and
+                    // no file is read or rewritten.
+                    if (!MailMessageConverter.IsWithinDirectory(this.BasePath + MailMessageConverter.directorySeparator, fileName)) {
+
+                        return(envelope);
+                    }
+
+                    // The file is expected to be on disk already under BasePath with the entry's
+                    // own relative name. This method does not extract it from the archive.
+                    StreamReader reader = new StreamReader(fileName);
+                    text = reader.ReadToEnd();
+                    // The text is cleaned and written back before parsing because XML 1.0 rejects
+                    // most characters below 0x20, and XmlReader would throw on them.
+                    text = this.SanitizeText(text);
+                    reader.Close();
+
+                    File.WriteAllText(fileName, text);
+                
+                    XmlReader xmlReader = XmlReader.Create(fileName);
+
+                    XDocument document = XDocument.Load(xmlReader);
+                    envelope           = this.ParseItem(document.Root);
+        
+                    // The reader is closed only on success. If an exception is thrown, the catch
+                    // below leaves it to be finalised.
+                    xmlReader.Close();
+
+                } catch {
+                }
+            }
+
+            return(envelope);
+        }
+        
+        public ItemEnvelope ParseItem(XElement source)
+        {
+            ItemEnvelope envelope = new ItemEnvelope();
+
+            List<RecordBatch>    contacts  = new List<RecordBatch>();
+            List<MetadataRecord> calendars = new List<MetadataRecord>();
+            List<TextRecord2>    tasks     = new List<TextRecord2>();
+            List<ShortRecord>    notes     = new List<ShortRecord>();
+
+            foreach (XElement element in source.Elements()) {
+            
+                String name = element.Name.ToString();
+                
+                // The item type is set for each recognised element, so with mixed children the
+                // last one decides the type.
+                if (name == StringTable.ayh()) {
+
+                    envelope.uo(StringTable.ayh());
+
+                    if (element.HasElements) {
+                   
+                        // Only message data is set directly. The other kinds are gathered into
+                        // lists and attached after the loop.
+                        envelope.uo(this.ParseMessageData(element));
+                    }
+
+                } else if (name == StringTable.ayi()) {
+
+                    envelope.uo(StringTable.ayi());
+                    
+                    if (element.HasElements) {
+                    
+                        RecordBatch contact = new RecordBatch();
+                        contact = this.ParseContact(element);
+                        contacts.Add(contact);
+                    }
+
+                } else if (name == StringTable.ayj()) {
+
+                    envelope.uo(StringTable.ayj());
+                    
+                    if (element.HasElements) {
+                                                   
+                        MetadataRecord calendar = new MetadataRecord();
+                        calendar = this.ParseCalendar(element);
+                        calendars.Add(calendar);
+                    }
+
+                } else if (name == StringTable.ayk()) {
+
+                    envelope.uo(StringTable.ayk());
+                    
+                    if (element.HasElements) {
+                        
+                        TextRecord2 task = new TextRecord2();
+                        task = this.ParseTask(element);
+                        tasks.Add(task);
+                    }
+
+                } else if (name == StringTable.ayl()) {
+ 
+                    envelope.uo(StringTable.ayl());
+                    
+                    if (element.HasElements) {
+
+                        ShortRecord note = new ShortRecord();
+                        note = this.ParseNote(element);
+                        notes.Add(note);
+                    }
+
+                } else {
+                    
+                    // Unknown root children are reported on the console and otherwise ignored.
+                    Console.WriteLine(StringTable.aym());
+                }
+            }
+            
+            // The four lists are always attached, even when empty, so callers never get null lists
+            // from here.
+            envelope.uo(contacts);
+            envelope.uo(calendars);
+            envelope.uo(tasks);
+            envelope.uo(notes);
+
+            return(envelope);
+        }
+    }
+}
