@@ -2941,10 +2941,10 @@ namespace App.Records
                                 {
                                     // The same lists are handed to the source and the converter so
                                     // ExtractEntry can read from the open archive.
-                                    source.Items(this.files);
-                                    this.converter.Entries(this.files);
-                                    source.Items(this.folders);
-                                    this.converter.Entries(this.folders);
+                                    source.Items = this.files;
+                                    this.converter.Entries = this.files;
+                                    source.Records = this.folders;
+                                    this.converter.Items = this.folders;
                                     source.Archive = this.archive;
                                     this.converter.Archive = this.archive;
 
@@ -2960,10 +2960,10 @@ namespace App.Records
                                 }
 
                                 // release
-                                source.Items((List<ZipFileEntry>)null);
-                                this.converter.Entries((List<ZipFileEntry>)null);
-                                source.Items((List<ZipEntryRecord>)null);
-                                this.converter.Entries((List<ZipEntryRecord>)null);
+                                source.Items = null;
+                                this.converter.Entries = null;
+                                source.Records = null;
+                                this.converter.Items = null;
                                 source.Archive = null;
                                 this.converter.Archive = null;
 

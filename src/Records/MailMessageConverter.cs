@@ -368,13 +368,13 @@ namespace App.Records
 
                 // Each address list counts only when it yields at least one non-empty joined part.
                 // Only the first address of the list is used.
-                if ((record.ItemList1 != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList1)))) {
+                if ((record.ItemList1() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList1())))) {
 
                     try {
 
                         // The addresses are built again after the emptiness test because the
                         // joined string is used only as a test.
-                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList1);
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList1());
                         if ((addresses != null) && (addresses.Count > 0)) {
 
                             contact.ElectronicAddresses.Email1.DisplayName = addresses[0].DisplayName;
@@ -385,11 +385,11 @@ namespace App.Records
                     }
                 }
 
-                if ((record.ItemList2 != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList2)))) {
+                if ((record.ItemList2() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList2())))) {
 
                     try {
 
-                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList2);
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList2());
                         if ((addresses != null) && (addresses.Count > 0)) {
                         
                             contact.ElectronicAddresses.DefaultEmailAddress.DisplayName = addresses[0].DisplayName;
@@ -400,11 +400,11 @@ namespace App.Records
                     }
                 }
 
-                if ((record.ItemList4 != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList4)))) {
+                if ((record.ItemList4() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList4())))) {
 
                     try {
 
-                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList4);
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList4());
                         if ((addresses != null) && (addresses.Count > 0)) {
 
                             contact.ElectronicAddresses.Email2.DisplayName = addresses[0].DisplayName;
@@ -415,11 +415,11 @@ namespace App.Records
                     }
                 }
 
-                if ((record.ItemList5 != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList5)))) {
+                if ((record.ItemList5() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList5())))) {
 
                     try {
 
-                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList5);
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList5());
                         if ((addresses != null) && (addresses.Count > 0)) {
 
                             contact.ElectronicAddresses.Email3.DisplayName = addresses[0].DisplayName;
@@ -432,233 +432,233 @@ namespace App.Records
 
                 // The date is parsed outside any try, so a bad value throws to the caller and the
                 // contact is not returned.
-                if (!String.IsNullOrEmpty(record.TextValue3)) {
+                if (!String.IsNullOrEmpty(record.TextValue3())) {
 
-                    contact.Events.WeddingAnniversary = this.ParseDate(record.TextValue3);
+                    contact.Events.WeddingAnniversary = this.ParseDate(record.TextValue3());
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue4)) {
+                if (!String.IsNullOrEmpty(record.TextValue4())) {
 
-                    contact.Telephones.AssistantTelephoneNumber = this.RestoreText(record.TextValue4);
+                    contact.Telephones.AssistantTelephoneNumber = this.RestoreText(record.TextValue4());
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue7)) {
+                if (!String.IsNullOrEmpty(record.TextValue7())) {
 
-                    contact.ElectronicAddresses.BusinessFax.FaxNumber = this.RestoreText(record.TextValue7);
+                    contact.ElectronicAddresses.BusinessFax.FaxNumber = this.RestoreText(record.TextValue7());
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue8)) {
+                if (!String.IsNullOrEmpty(record.TextValue8())) {
 
-                    contact.PersonalInfo.BusinessHomePage = record.TextValue8;
-                }
-                
-                if (!String.IsNullOrEmpty(record.TextValue9)) {
-
-                    contact.Telephones.Business2TelephoneNumber = record.TextValue9;
-                }
-
-                if (!String.IsNullOrEmpty(record.TextValue13)) {
-
-                    contact.Events.Birthday = this.ParseDate(record.TextValue13);
+                    contact.PersonalInfo.BusinessHomePage = record.TextValue8();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue14)) {
+                if (!String.IsNullOrEmpty(record.TextValue9())) {
 
-                    contact.PhysicalAddresses.WorkAddress.City = record.TextValue14;
+                    contact.Telephones.Business2TelephoneNumber = record.TextValue9();
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue13())) {
+
+                    contact.Events.Birthday = this.ParseDate(record.TextValue13());
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue15)) {
+                if (!String.IsNullOrEmpty(record.TextValue14())) {
 
-                    contact.ProfessionalInfo.CompanyName = record.TextValue15;
-                }
-
-                if (!String.IsNullOrEmpty(record.TextValue16)) {
-
-                    contact.Telephones.BusinessTelephoneNumber = record.TextValue16;
+                    contact.PhysicalAddresses.WorkAddress.City = record.TextValue14();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue17)) {
+                if (!String.IsNullOrEmpty(record.TextValue15())) {
 
-                    contact.Telephones.MobileTelephoneNumber = record.TextValue17;
+                    contact.ProfessionalInfo.CompanyName = record.TextValue15();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue18)) {
+                if (!String.IsNullOrEmpty(record.TextValue16())) {
 
-                    contact.PhysicalAddresses.WorkAddress.Country = record.TextValue18;
-                }
-
-                if (!String.IsNullOrEmpty(record.TextValue19)) {
-
-                    contact.ProfessionalInfo.DepartmentName = record.TextValue19;
+                    contact.Telephones.BusinessTelephoneNumber = record.TextValue16();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue20)) {
+                if (!String.IsNullOrEmpty(record.TextValue17())) {
 
-                    contact.ProfessionalInfo.OfficeLocation = record.TextValue20;
+                    contact.Telephones.MobileTelephoneNumber = record.TextValue17();
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue18())) {
+
+                    contact.PhysicalAddresses.WorkAddress.Country = record.TextValue18();
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue19())) {
+
+                    contact.ProfessionalInfo.DepartmentName = record.TextValue19();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue21)) {
+                if (!String.IsNullOrEmpty(record.TextValue20())) {
 
-                    contact.PhysicalAddresses.WorkAddress.StateOrProvince = record.TextValue21;
+                    contact.ProfessionalInfo.OfficeLocation = record.TextValue20();
+                }
+                
+                if (!String.IsNullOrEmpty(record.TextValue21())) {
+
+                    contact.PhysicalAddresses.WorkAddress.StateOrProvince = record.TextValue21();
                 }
     
-                if (!String.IsNullOrEmpty(record.TextValue22)) {
+                if (!String.IsNullOrEmpty(record.TextValue22())) {
 
-                    contact.PhysicalAddresses.WorkAddress.Street = record.TextValue22;
+                    contact.PhysicalAddresses.WorkAddress.Street = record.TextValue22();
                 }
           
-                if (!String.IsNullOrEmpty(record.TextValue23)) {
+                if (!String.IsNullOrEmpty(record.TextValue23())) {
 
-                    contact.ProfessionalInfo.Title = record.TextValue23;
+                    contact.ProfessionalInfo.Title = record.TextValue23();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue24)) {
+                if (!String.IsNullOrEmpty(record.TextValue24())) {
 
-                    contact.PhysicalAddresses.WorkAddress.PostalCode = record.TextValue24;
+                    contact.PhysicalAddresses.WorkAddress.PostalCode = record.TextValue24();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue26)) {
+                if (!String.IsNullOrEmpty(record.TextValue26())) {
 
-                    contact.NameInfo.DisplayName = record.TextValue26;
+                    contact.NameInfo.DisplayName = record.TextValue26();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue27)) {
+                if (!String.IsNullOrEmpty(record.TextValue27())) {
 
-                    contact.NameInfo.GivenName = record.TextValue27;
+                    contact.NameInfo.GivenName = record.TextValue27();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue28)) {
+                if (!String.IsNullOrEmpty(record.TextValue28())) {
 
-                    contact.NameInfo.Surname = record.TextValue28;
+                    contact.NameInfo.Surname = record.TextValue28();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue30)) {
+                if (!String.IsNullOrEmpty(record.TextValue30())) {
 
-                    contact.Body = record.TextValue30;
+                    contact.Body = record.TextValue30();
                 }
 
                 // TextValue31 is applied after TextValue30, so it takes the body when both are
                 // present.
-                if (!String.IsNullOrEmpty(record.TextValue31)) {
+                if (!String.IsNullOrEmpty(record.TextValue31())) {
 
-                    contact.Body = record.TextValue31;
+                    contact.Body = record.TextValue31();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue35)) {
+                if (!String.IsNullOrEmpty(record.TextValue35())) {
 
-                    contact.PhysicalAddresses.HomeAddress.City = record.TextValue35;
+                    contact.PhysicalAddresses.HomeAddress.City = record.TextValue35();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue37)) {
+                if (!String.IsNullOrEmpty(record.TextValue37())) {
 
-                    contact.PhysicalAddresses.HomeAddress.StateOrProvince = record.TextValue37;
+                    contact.PhysicalAddresses.HomeAddress.StateOrProvince = record.TextValue37();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue38)) {
+                if (!String.IsNullOrEmpty(record.TextValue38())) {
 
-                    contact.PhysicalAddresses.HomeAddress.Street = record.TextValue38;
+                    contact.PhysicalAddresses.HomeAddress.Street = record.TextValue38();
                 }
  
-                if (!String.IsNullOrEmpty(record.TextValue39)) {
+                if (!String.IsNullOrEmpty(record.TextValue39())) {
 
-                    contact.PhysicalAddresses.HomeAddress.PostalCode = record.TextValue39;
+                    contact.PhysicalAddresses.HomeAddress.PostalCode = record.TextValue39();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue40)) {
+                if (!String.IsNullOrEmpty(record.TextValue40())) {
                  
-                    contact.PersonalInfo.Children[0] = record.TextValue40;
+                    contact.PersonalInfo.Children[0] = record.TextValue40();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue54)) {
+                if (!String.IsNullOrEmpty(record.TextValue54())) {
 
-                    contact.ElectronicAddresses.HomeFax.FaxNumber = record.TextValue54;
+                    contact.ElectronicAddresses.HomeFax.FaxNumber = record.TextValue54();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue55)) {
+                if (!String.IsNullOrEmpty(record.TextValue55())) {
 
-                    contact.Telephones.HomeTelephoneNumber = record.TextValue55;
-                }
-                
-                if (!String.IsNullOrEmpty(record.TextValue56)) {
-
-                    contact.Telephones.Home2TelephoneNumber = record.TextValue56;
-                }
-
-                if (!String.IsNullOrEmpty(record.TextValue57)) {
-
-                    contact.PersonalInfo.PersonalHomePage = record.TextValue57;
-                }
-
-                if (!String.IsNullOrEmpty(record.TextValue59)) {
-
-                    contact.NameInfo.MiddleName = record.TextValue59;
+                    contact.Telephones.HomeTelephoneNumber = record.TextValue55();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue60)) {
+                if (!String.IsNullOrEmpty(record.TextValue56())) {
+
+                    contact.Telephones.Home2TelephoneNumber = record.TextValue56();
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue57())) {
+
+                    contact.PersonalInfo.PersonalHomePage = record.TextValue57();
+                }
+
+                if (!String.IsNullOrEmpty(record.TextValue59())) {
+
+                    contact.NameInfo.MiddleName = record.TextValue59();
+                }
                 
-                    contact.NameInfo.Nickname = record.TextValue60;
+                if (!String.IsNullOrEmpty(record.TextValue60())) {
+                
+                    contact.NameInfo.Nickname = record.TextValue60();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue61)) {
+                if (!String.IsNullOrEmpty(record.TextValue61())) {
 
-                    contact.PhysicalAddresses.OtherAddress.City = record.TextValue61;
+                    contact.PhysicalAddresses.OtherAddress.City = record.TextValue61();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue62)) {
+                if (!String.IsNullOrEmpty(record.TextValue62())) {
 
-                    contact.PhysicalAddresses.OtherAddress.Country = record.TextValue62;
+                    contact.PhysicalAddresses.OtherAddress.Country = record.TextValue62();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue63)) {
+                if (!String.IsNullOrEmpty(record.TextValue63())) {
 
-                    contact.ElectronicAddresses.PrimaryFax.FaxNumber = record.TextValue63;
+                    contact.ElectronicAddresses.PrimaryFax.FaxNumber = record.TextValue63();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue64)) {
+                if (!String.IsNullOrEmpty(record.TextValue64())) {
 
-                    contact.Telephones.CompanyMainTelephoneNumber = record.TextValue64;
+                    contact.Telephones.CompanyMainTelephoneNumber = record.TextValue64();
                 }
      
-                if (!String.IsNullOrEmpty(record.TextValue65)) {
+                if (!String.IsNullOrEmpty(record.TextValue65())) {
 
-                    contact.PhysicalAddresses.OtherAddress.StateOrProvince = record.TextValue65;
+                    contact.PhysicalAddresses.OtherAddress.StateOrProvince = record.TextValue65();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue66)) {
+                if (!String.IsNullOrEmpty(record.TextValue66())) {
 
-                    contact.PhysicalAddresses.OtherAddress.Street = record.TextValue66;
+                    contact.PhysicalAddresses.OtherAddress.Street = record.TextValue66();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue67)) {
+                if (!String.IsNullOrEmpty(record.TextValue67())) {
 
-                    contact.PhysicalAddresses.OtherAddress.PostalCode = record.TextValue67;
+                    contact.PhysicalAddresses.OtherAddress.PostalCode = record.TextValue67();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue68)) {
+                if (!String.IsNullOrEmpty(record.TextValue68())) {
 
-                    contact.Telephones.PagerTelephoneNumber = record.TextValue68;
+                    contact.Telephones.PagerTelephoneNumber = record.TextValue68();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue69)) {
+                if (!String.IsNullOrEmpty(record.TextValue69())) {
 
-                    contact.Telephones.RadioTelephoneNumber = record.TextValue69;
+                    contact.Telephones.RadioTelephoneNumber = record.TextValue69();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue70)) {
+                if (!String.IsNullOrEmpty(record.TextValue70())) {
                 
-                    contact.NameInfo.Initials = record.TextValue70;
+                    contact.NameInfo.Initials = record.TextValue70();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue71)) {
+                if (!String.IsNullOrEmpty(record.TextValue71())) {
                 
-                    contact.PersonalInfo.SpouseName = record.TextValue71;
+                    contact.PersonalInfo.SpouseName = record.TextValue71();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue72)) {
+                if (!String.IsNullOrEmpty(record.TextValue72())) {
                 
                     // TextValue72 is applied after TextValue23, so it takes the title when both
                     // are present.
-                    contact.ProfessionalInfo.Title = record.TextValue72;
+                    contact.ProfessionalInfo.Title = record.TextValue72();
                 }
             }
              
@@ -1311,250 +1311,250 @@ namespace App.Records
                 // ParseContact has no try inside the loop, so one unreadable date throws out of
                 // the whole contact.
                 if (name == StringTable.aso()) {
-                    if (element.HasElements) { contact.ItemList1 = this.ParseRecipients(element); }
+                    if (element.HasElements) { contact.ItemList1(this.ParseRecipients(element)); }
                 } else if (name == StringTable.asp()) {
-                    if (element.HasElements) { contact.ItemList2 = this.ParseRecipients(element); }
+                    if (element.HasElements) { contact.ItemList2(this.ParseRecipients(element)); }
                 } else if (name == StringTable.asq()) {
-                    if (element.HasElements) { contact.ItemList3 = this.ParseRecipients(element); }
+                    if (element.HasElements) { contact.ItemList3(this.ParseRecipients(element)); }
                 } else if (name == StringTable.asr()) {
-                    if (element.HasElements) { contact.ItemList4 = this.ParseRecipients(element); }
+                    if (element.HasElements) { contact.ItemList4(this.ParseRecipients(element)); }
                 } else if (name == StringTable.ass()) {
-                    if (element.HasElements) { contact.ItemList5 = this.ParseRecipients(element); }
+                    if (element.HasElements) { contact.ItemList5(this.ParseRecipients(element)); }
                 } else if (name == StringTable.ast()) {
-                    if (element.HasElements) { contact.ItemList6 = this.ParseRecipients(element); }
+                    if (element.HasElements) { contact.ItemList6(this.ParseRecipients(element)); }
                 } else if (name == StringTable.asu()) {
                     // A present but empty element gives the current time, because ParseDate falls
                     // back to DateTime.Now. The null check after it never fires.
-                    contact.TextValue1 = this.ParseDate(element.Value).ToString();
-                    if (String.IsNullOrEmpty(contact.TextValue1)) { contact.TextValue1 = null; }
+                    contact.TextValue1(this.ParseDate(element.Value).ToString());
+                    if (String.IsNullOrEmpty(contact.TextValue1())) { contact.TextValue1(null); }
                 } else if (name == StringTable.asv()) {
-                    contact.TextValue2 = this.ParseDate(element.Value).ToString();
-                    if (String.IsNullOrEmpty(contact.TextValue2)) { contact.TextValue2 = null; }
+                    contact.TextValue2(this.ParseDate(element.Value).ToString());
+                    if (String.IsNullOrEmpty(contact.TextValue2())) { contact.TextValue2(null); }
                 } else if (name == StringTable.asw()) {
-                    contact.TextValue3 = this.ParseDate(element.Value).ToString();
-                    if (String.IsNullOrEmpty(contact.TextValue3)) { contact.TextValue3 = null; }
+                    contact.TextValue3(this.ParseDate(element.Value).ToString());
+                    if (String.IsNullOrEmpty(contact.TextValue3())) { contact.TextValue3(null); }
                 } else if (name == StringTable.asx()) {
-                    contact.TextValue4 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue4)) { contact.TextValue4 = null; }
+                    contact.TextValue4(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue4())) { contact.TextValue4(null); }
                 } else if (name == StringTable.asy()) {
-                    contact.TextValue5 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue5)) { contact.TextValue5 = null; }
+                    contact.TextValue5(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue5())) { contact.TextValue5(null); }
                 } else if (name == StringTable.asz()) {
-                    contact.TextValue6 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue6)) { contact.TextValue6 = null; }
+                    contact.TextValue6(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue6())) { contact.TextValue6(null); }
                 } else if (name == StringTable.ata()) {
-                    contact.TextValue7 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue7)) { contact.TextValue7 = null; }
+                    contact.TextValue7(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue7())) { contact.TextValue7(null); }
                 } else if (name == StringTable.atb()) {
-                    contact.TextValue8 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue8)) { contact.TextValue8 = null; }
+                    contact.TextValue8(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue8())) { contact.TextValue8(null); }
                 } else if (name == StringTable.atc()) {
-                    contact.TextValue9 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue9)) { contact.TextValue9 = null; }
+                    contact.TextValue9(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue9())) { contact.TextValue9(null); }
                 } else if (name == StringTable.atd()) {
-                    contact.TextValue10 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue10)) { contact.TextValue10 = null; }
+                    contact.TextValue10(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue10())) { contact.TextValue10(null); }
                 } else if (name == StringTable.ate()) {
-                    contact.TextValue11 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue11)) { contact.TextValue11 = null; }
+                    contact.TextValue11(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue11())) { contact.TextValue11(null); }
                 } else if (name == StringTable.atf()) {
-                    contact.TextValue12 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue12)) { contact.TextValue12 = null; }
+                    contact.TextValue12(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue12())) { contact.TextValue12(null); }
                 } else if (name == StringTable.atg()) {
-                    contact.TextValue13 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue13)) { contact.TextValue13 = null; }
+                    contact.TextValue13(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue13())) { contact.TextValue13(null); }
                 } else if (name == StringTable.ath()) {
-                    contact.TextValue14 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue14)) { contact.TextValue14 = null; }
+                    contact.TextValue14(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue14())) { contact.TextValue14(null); }
                 } else if (name == StringTable.ati()) {
-                    contact.TextValue15 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue15)) { contact.TextValue15 = null; }
+                    contact.TextValue15(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue15())) { contact.TextValue15(null); }
                 } else if (name == StringTable.atj()) {
-                    contact.TextValue16 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue16)) { contact.TextValue16 = null; }
+                    contact.TextValue16(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue16())) { contact.TextValue16(null); }
                 } else if (name == StringTable.atk()) {
-                    contact.TextValue17 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue17)) { contact.TextValue17 = null; }
+                    contact.TextValue17(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue17())) { contact.TextValue17(null); }
                 } else if (name == StringTable.atl()) {
-                    contact.TextValue18 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue18)) { contact.TextValue18 = null; }
+                    contact.TextValue18(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue18())) { contact.TextValue18(null); }
                 } else if (name == StringTable.atm()) {
-                    contact.TextValue19 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue19)) { contact.TextValue19 = null; }
+                    contact.TextValue19(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue19())) { contact.TextValue19(null); }
                 } else if (name == StringTable.atn()) {
-                    contact.TextValue20 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue20)) { contact.TextValue20 = null; }
+                    contact.TextValue20(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue20())) { contact.TextValue20(null); }
                 } else if (name == StringTable.ato()) {
-                    contact.TextValue21 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue21)) { contact.TextValue21 = null; }
+                    contact.TextValue21(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue21())) { contact.TextValue21(null); }
                 } else if (name == StringTable.atp()) {
-                    contact.TextValue22 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue22)) { contact.TextValue22 = null; }
+                    contact.TextValue22(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue22())) { contact.TextValue22(null); }
                 } else if (name == StringTable.atq()) {
-                    contact.TextValue23 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue23)) { contact.TextValue23 = null; }
+                    contact.TextValue23(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue23())) { contact.TextValue23(null); }
                 } else if (name == StringTable.atr()) {
-                    contact.TextValue24 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue24)) { contact.TextValue24 = null; }
+                    contact.TextValue24(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue24())) { contact.TextValue24(null); }
                 } else if (name == StringTable.ats()) {
-                    contact.TextValue25 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue25)) { contact.TextValue25 = null; }
+                    contact.TextValue25(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue25())) { contact.TextValue25(null); }
                 } else if (name == StringTable.att()) {
-                    contact.TextValue26 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue26)) { contact.TextValue26 = null; }
+                    contact.TextValue26(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue26())) { contact.TextValue26(null); }
                 } else if (name == StringTable.atu()) {
-                    contact.TextValue27 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue27)) { contact.TextValue27 = null; }
+                    contact.TextValue27(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue27())) { contact.TextValue27(null); }
                 } else if (name == StringTable.atv()) {
-                    contact.TextValue28 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue28)) { contact.TextValue28 = null; }
+                    contact.TextValue28(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue28())) { contact.TextValue28(null); }
                 } else if (name == StringTable.atw()) {
-                    contact.TextValue29 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue29)) { contact.TextValue29 = null; }
+                    contact.TextValue29(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue29())) { contact.TextValue29(null); }
                 } else if (name == StringTable.atx()) {
-                    contact.TextValue30 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue30)) { contact.TextValue30 = null; }
+                    contact.TextValue30(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue30())) { contact.TextValue30(null); }
                 } else if (name == StringTable.aty()) {
-                    contact.TextValue31 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue31)) { contact.TextValue31 = null; }
+                    contact.TextValue31(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue31())) { contact.TextValue31(null); }
                 } else if (name == StringTable.atz()) {
-                    contact.TextValue32 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue32)) { contact.TextValue32 = null; }
+                    contact.TextValue32(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue32())) { contact.TextValue32(null); }
                 } else if (name == StringTable.aua()) {
-                    contact.TextValue33 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue33)) { contact.TextValue33 = null; }
+                    contact.TextValue33(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue33())) { contact.TextValue33(null); }
                 } else if (name == StringTable.aub()) {
-                    contact.TextValue34 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue34)) { contact.TextValue34 = null; }
+                    contact.TextValue34(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue34())) { contact.TextValue34(null); }
                 } else if (name == StringTable.auc()) {
-                    contact.TextValue35 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue35)) { contact.TextValue35 = null; }
+                    contact.TextValue35(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue35())) { contact.TextValue35(null); }
                 } else if (name == StringTable.aud()) {
-                    contact.TextValue36 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue36)) { contact.TextValue36 = null; }
+                    contact.TextValue36(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue36())) { contact.TextValue36(null); }
                 } else if (name == StringTable.aue()) {
-                    contact.TextValue37 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue37)) { contact.TextValue37 = null; }
+                    contact.TextValue37(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue37())) { contact.TextValue37(null); }
                 } else if (name == StringTable.auf()) {
-                    contact.TextValue38 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue38)) { contact.TextValue38 = null; }
+                    contact.TextValue38(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue38())) { contact.TextValue38(null); }
                 } else if (name == StringTable.aug()) {
-                    contact.TextValue39 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue39)) { contact.TextValue39 = null; }
+                    contact.TextValue39(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue39())) { contact.TextValue39(null); }
                 } else if (name == StringTable.auh()) {
-                    contact.TextValue40 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue40)) { contact.TextValue40 = null; }
+                    contact.TextValue40(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue40())) { contact.TextValue40(null); }
                 } else if (name == StringTable.aui()) {
-                    contact.TextValue41 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue41)) { contact.TextValue41 = null; }
+                    contact.TextValue41(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue41())) { contact.TextValue41(null); }
                 } else if (name == StringTable.auj()) {
-                    contact.TextValue42 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue42)) { contact.TextValue42 = null; }
+                    contact.TextValue42(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue42())) { contact.TextValue42(null); }
                 } else if (name == StringTable.auk()) {
-                    contact.TextValue43 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue43)) { contact.TextValue43 = null; }
+                    contact.TextValue43(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue43())) { contact.TextValue43(null); }
                 } else if (name == StringTable.aul()) {
-                    contact.TextValue44 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue44)) { contact.TextValue44 = null; }
+                    contact.TextValue44(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue44())) { contact.TextValue44(null); }
                 } else if (name == StringTable.aum()) {
-                    contact.TextValue45 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue45)) { contact.TextValue45 = null; }
+                    contact.TextValue45(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue45())) { contact.TextValue45(null); }
                 } else if (name == StringTable.aun()) {
-                    contact.TextValue46 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue46)) { contact.TextValue46 = null; }
+                    contact.TextValue46(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue46())) { contact.TextValue46(null); }
                 } else if (name == StringTable.auo()) {
-                    contact.TextValue47 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue47)) { contact.TextValue47 = null; }
+                    contact.TextValue47(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue47())) { contact.TextValue47(null); }
                 } else if (name == StringTable.aup()) {
-                    contact.TextValue48 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue48)) { contact.TextValue48 = null; }
+                    contact.TextValue48(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue48())) { contact.TextValue48(null); }
                 } else if (name == StringTable.auq()) {
-                    contact.TextValue49 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue49)) { contact.TextValue49 = null; }
+                    contact.TextValue49(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue49())) { contact.TextValue49(null); }
                 } else if (name == StringTable.aur()) {
-                    contact.TextValue50 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue50)) { contact.TextValue50 = null; }
+                    contact.TextValue50(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue50())) { contact.TextValue50(null); }
                 } else if (name == StringTable.aus()) {
-                    contact.TextValue51 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue51)) { contact.TextValue51 = null; }
+                    contact.TextValue51(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue51())) { contact.TextValue51(null); }
                 } else if (name == StringTable.aut()) {
-                    contact.TextValue52 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue52)) { contact.TextValue52 = null; }
+                    contact.TextValue52(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue52())) { contact.TextValue52(null); }
                 } else if (name == StringTable.auu()) {
-                    contact.TextValue53 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue53)) { contact.TextValue53 = null; }
+                    contact.TextValue53(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue53())) { contact.TextValue53(null); }
                 } else if (name == StringTable.auv()) {
-                    contact.TextValue54 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue54)) { contact.TextValue54 = null; }
+                    contact.TextValue54(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue54())) { contact.TextValue54(null); }
                 } else if (name == StringTable.auw()) {
-                    contact.TextValue55 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue55)) { contact.TextValue55 = null; }
+                    contact.TextValue55(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue55())) { contact.TextValue55(null); }
                 } else if (name == StringTable.aux()) {
-                    contact.TextValue56 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue56)) { contact.TextValue56 = null; }
+                    contact.TextValue56(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue56())) { contact.TextValue56(null); }
                 } else if (name == StringTable.auy()) {
-                    contact.TextValue57 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue57)) { contact.TextValue57 = null; }
+                    contact.TextValue57(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue57())) { contact.TextValue57(null); }
                 } else if (name == StringTable.auz()) {
-                    contact.TextValue58 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue58)) { contact.TextValue58 = null; }
+                    contact.TextValue58(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue58())) { contact.TextValue58(null); }
                 } else if (name == StringTable.ava()) {
-                    contact.TextValue59 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue59)) { contact.TextValue59 = null; }
+                    contact.TextValue59(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue59())) { contact.TextValue59(null); }
                 } else if (name == StringTable.avb()) {
-                    contact.TextValue60 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue60)) { contact.TextValue60 = null; }
+                    contact.TextValue60(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue60())) { contact.TextValue60(null); }
                 } else if (name == StringTable.avc()) {
-                    contact.TextValue61 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue61)) { contact.TextValue61 = null; }
+                    contact.TextValue61(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue61())) { contact.TextValue61(null); }
                 } else if (name == StringTable.avd()) {
-                    contact.TextValue62 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue62)) { contact.TextValue62 = null; }
+                    contact.TextValue62(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue62())) { contact.TextValue62(null); }
                 } else if (name == StringTable.ave()) {
-                    contact.TextValue63 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue63)) { contact.TextValue63 = null; }
+                    contact.TextValue63(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue63())) { contact.TextValue63(null); }
                 } else if (name == StringTable.avf()) {
-                    contact.TextValue64 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue64)) { contact.TextValue64 = null; }
+                    contact.TextValue64(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue64())) { contact.TextValue64(null); }
                 } else if (name == StringTable.avg()) {
-                    contact.TextValue65 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue65)) { contact.TextValue65 = null; }
+                    contact.TextValue65(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue65())) { contact.TextValue65(null); }
                 } else if (name == StringTable.avh()) {
-                    contact.TextValue66 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue66)) { contact.TextValue66 = null; }
+                    contact.TextValue66(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue66())) { contact.TextValue66(null); }
                 } else if (name == StringTable.avi()) {
-                    contact.TextValue67 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue67)) { contact.TextValue67 = null; }
+                    contact.TextValue67(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue67())) { contact.TextValue67(null); }
                 } else if (name == StringTable.avj()) {
-                    contact.TextValue68 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue68)) { contact.TextValue68 = null; }
+                    contact.TextValue68(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue68())) { contact.TextValue68(null); }
                 } else if (name == StringTable.avk()) {
-                    contact.TextValue69 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue69)) { contact.TextValue69 = null; }
+                    contact.TextValue69(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue69())) { contact.TextValue69(null); }
                 } else if (name == StringTable.avl()) {
-                    contact.TextValue70 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue70)) { contact.TextValue70 = null; }
+                    contact.TextValue70(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue70())) { contact.TextValue70(null); }
                 } else if (name == StringTable.avm()) {
-                    contact.TextValue71 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue71)) { contact.TextValue71 = null; }
+                    contact.TextValue71(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue71())) { contact.TextValue71(null); }
                 } else if (name == StringTable.avn()) {
-                    contact.TextValue72 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue72)) { contact.TextValue72 = null; }
+                    contact.TextValue72(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue72())) { contact.TextValue72(null); }
                 } else if (name == StringTable.avo()) {
-                    contact.TextValue73 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue73)) { contact.TextValue73 = null; }
+                    contact.TextValue73(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue73())) { contact.TextValue73(null); }
                 } else if (name == StringTable.avp()) {
-                    contact.TextValue74 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue74)) { contact.TextValue74 = null; }
+                    contact.TextValue74(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue74())) { contact.TextValue74(null); }
                 } else if (name == StringTable.avq()) {
-                    contact.TextValue75 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue75)) { contact.TextValue75 = null; }
+                    contact.TextValue75(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue75())) { contact.TextValue75(null); }
                 } else if (name == StringTable.avr()) {
-                    contact.TextValue76 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue76)) { contact.TextValue76 = null; }
+                    contact.TextValue76(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue76())) { contact.TextValue76(null); }
                 } else if (name == StringTable.avs()) {
-                    contact.TextValue77 = element.Value;
-                    if (String.IsNullOrEmpty(contact.TextValue77)) { contact.TextValue77 = null; }
+                    contact.TextValue77(element.Value);
+                    if (String.IsNullOrEmpty(contact.TextValue77())) { contact.TextValue77(null); }
                 }
             }
 

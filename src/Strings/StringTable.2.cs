@@ -4,7 +4,6 @@ namespace App.Strings
 {
 using System.Resources;
 
-[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 internal partial class StringTable {
 
     /// <summary>
@@ -16,7 +15,7 @@ internal partial class StringTable {
     /// covers 9980 to 9985 and 354 begins exactly at 9985. If one length changes without every
     /// later offset moving by the same amount, all the following entries read the wrong range.
     /// </summary>
-    public static string LookupText353() {
+    public static string axi() {
         return CachedStrings[353] ?? DecodeAndCache(353, 9980, 5);
     }
     
@@ -24,130 +23,130 @@ internal partial class StringTable {
     /// This entry starts where 353's five units end (9980 + 5 = 9985). Its twelve units end at
     /// 9997, which is where 355 starts.
     /// </summary>
-    public static string LookupText354() {
+    public static string axj() {
         return CachedStrings[354] ?? DecodeAndCache(354, 9985, 12);
     }
     
-    public static string LookupText355() {
+    public static string axk() {
         // This entry is a single unit long, covering 9997 to 9998, and 356 picks up at 9998.
         return CachedStrings[355] ?? DecodeAndCache(355, 9997, 1);
     }
     
-    public static string LookupText356() {
+    public static string axl() {
         return CachedStrings[356] ?? DecodeAndCache(356, 9998, 7);
     }
     
-    public static string LookupText357() {
+    public static string axm() {
         return CachedStrings[357] ?? DecodeAndCache(357, 10005, 5);
     }
     
-    public static string LookupText358() {
+    public static string axn() {
         return CachedStrings[358] ?? DecodeAndCache(358, 10010, 11);
     }
     
-    public static string LookupText359() {
+    public static string axo() {
         return CachedStrings[359] ?? DecodeAndCache(359, 10021, 5);
     }
     
-    public static string LookupText360() {
+    public static string axp() {
         return CachedStrings[360] ?? DecodeAndCache(360, 10026, 11);
     }
     
-    public static string LookupText361() {
+    public static string axq() {
         return CachedStrings[361] ?? DecodeAndCache(361, 10037, 1);
     }
     
-    public static string LookupText362() {
+    public static string axr() {
         return CachedStrings[362] ?? DecodeAndCache(362, 10038, 6);
     }
     
-    public static string LookupText363() {
+    public static string axs() {
         return CachedStrings[363] ?? DecodeAndCache(363, 10044, 1);
     }
     
-    public static string LookupText364() {
+    public static string axt() {
         return CachedStrings[364] ?? DecodeAndCache(364, 10045, 6);
     }
     
-    public static string LookupText365() {
+    public static string axu() {
         return CachedStrings[365] ?? DecodeAndCache(365, 10051, 1);
     }
     
-    public static string LookupText366() {
+    public static string axv() {
         return CachedStrings[366] ?? DecodeAndCache(366, 10052, 5);
     }
     
-    public static string LookupText367() {
+    public static string axw() {
         return CachedStrings[367] ?? DecodeAndCache(367, 10057, 4);
     }
     
-    public static string LookupText368() {
+    public static string axx() {
         return CachedStrings[368] ?? DecodeAndCache(368, 10061, 1);
     }
     
-    public static string LookupText369() {
+    public static string axy() {
         return CachedStrings[369] ?? DecodeAndCache(369, 10062, 4);
     }
     
-    public static string LookupText370() {
+    public static string axz() {
         return CachedStrings[370] ?? DecodeAndCache(370, 10066, 1);
     }
     
-    public static string LookupText371() {
+    public static string aya() {
         return CachedStrings[371] ?? DecodeAndCache(371, 10067, 2);
     }
     
-    public static string LookupText372() {
+    public static string ayb() {
         return CachedStrings[372] ?? DecodeAndCache(372, 10069, 1);
     }
     
-    public static string LookupText373() {
+    public static string ayc() {
         return CachedStrings[373] ?? DecodeAndCache(373, 10070, 1);
     }
     
-    public static string LookupText374() {
+    public static string ayd() {
         // This entry covers fifteen units, from 10071 to 10086. Entry 375 starts at 10086, so a
         // different length here would shift 375 and everything after it.
         return CachedStrings[374] ?? DecodeAndCache(374, 10071, 15);
     }
     
-    public static string LookupText375() {
+    public static string aye() {
         return CachedStrings[375] ?? DecodeAndCache(375, 10086, 7);
     }
     
-    public static string LookupText376() {
+    public static string ayf() {
         return CachedStrings[376] ?? DecodeAndCache(376, 10093, 17);
     }
     
-    public static string LookupText377() {
+    public static string ayg() {
         return CachedStrings[377] ?? DecodeAndCache(377, 10110, 16);
     }
     
-    public static string LookupText378() {
+    public static string ayh() {
         return CachedStrings[378] ?? DecodeAndCache(378, 10126, 5);
     }
     
-    public static string LookupText379() {
+    public static string ayi() {
         return CachedStrings[379] ?? DecodeAndCache(379, 10131, 7);
     }
     
-    public static string LookupText380() {
+    public static string ayj() {
         return CachedStrings[380] ?? DecodeAndCache(380, 10138, 11);
     }
     
-    public static string LookupText381() {
+    public static string ayk() {
         return CachedStrings[381] ?? DecodeAndCache(381, 10149, 4);
     }
     
-    public static string LookupText382() {
+    public static string ayl() {
         return CachedStrings[382] ?? DecodeAndCache(382, 10153, 4);
     }
     
-    public static string LookupText383() {
+    public static string aym() {
         return CachedStrings[383] ?? DecodeAndCache(383, 10157, 6);
     }
     
-    public static string LookupText384() {
+    public static string ayn() {
         return CachedStrings[384] ?? DecodeAndCache(384, 10163, 19);
     }
     
@@ -905,7 +904,7 @@ internal partial class StringTable {
         return CachedStrings[564] ?? DecodeAndCache(564, 13005, 4);
     }
     
-    public static string LookupText565() {
+    public static string bfm() {
         return CachedStrings[565] ?? DecodeAndCache(565, 13009, 1);
     }
     
@@ -1201,218 +1200,218 @@ internal partial class StringTable {
         return CachedStrings[632] ?? DecodeAndCache(632, 13583, 2);
     }
     
-    public static string LookupText633() {
+    public static string bic() {
         return CachedStrings[633] ?? DecodeAndCache(633, 13585, 22);
     }
     
-    public static string LookupText634() {
+    public static string bid() {
         return CachedStrings[634] ?? DecodeAndCache(634, 13607, 14);
     }
     
-    public static string LookupText635() {
+    public static string bie() {
         return CachedStrings[635] ?? DecodeAndCache(635, 13621, 5);
     }
     
-    public static string LookupText636() {
+    public static string bif() {
         return CachedStrings[636] ?? DecodeAndCache(636, 13626, 38);
     }
     
-    public static string LookupText637() {
+    public static string big() {
         return CachedStrings[637] ?? DecodeAndCache(637, 13664, 44);
     }
     
-    public static string LookupText638() {
+    public static string bih() {
         return CachedStrings[638] ?? DecodeAndCache(638, 13708, 40);
     }
     
-    public static string LookupText639() {
+    public static string bii() {
         return CachedStrings[639] ?? DecodeAndCache(639, 13748, 24);
     }
     
-    public static string LookupText640() {
+    public static string bij() {
         return CachedStrings[640] ?? DecodeAndCache(640, 13772, 27);
     }
     
-    public static string LookupText641() {
+    public static string bik() {
         return CachedStrings[641] ?? DecodeAndCache(641, 13799, 4);
     }
     
-    public static string LookupText642() {
+    public static string bil() {
         return CachedStrings[642] ?? DecodeAndCache(642, 13803, 4);
     }
     
-    public static string LookupText643() {
+    public static string bim() {
         return CachedStrings[643] ?? DecodeAndCache(643, 13807, 4);
     }
     
-    public static string LookupText644() {
+    public static string bin() {
         return CachedStrings[644] ?? DecodeAndCache(644, 13811, 4);
     }
     
     /// <summary>
     /// Entries 645 and 646 are one unit each, at 13815 and 13816. Entry 647 starts at 13817.
     /// </summary>
-    public static string LookupText645() {
+    public static string bio() {
         return CachedStrings[645] ?? DecodeAndCache(645, 13815, 1);
     }
     
-    public static string LookupText646() {
+    public static string bip() {
         return CachedStrings[646] ?? DecodeAndCache(646, 13816, 1);
     }
     
-    public static string LookupText647() {
+    public static string biq() {
         return CachedStrings[647] ?? DecodeAndCache(647, 13817, 4);
     }
     
-    public static string LookupText648() {
+    public static string bir() {
         return CachedStrings[648] ?? DecodeAndCache(648, 13821, 1);
     }
     
-    public static string LookupText649() {
+    public static string bis() {
         return CachedStrings[649] ?? DecodeAndCache(649, 13822, 8);
     }
     
-    public static string LookupText650() {
+    public static string bit() {
         return CachedStrings[650] ?? DecodeAndCache(650, 13830, 8);
     }
     
-    public static string LookupText651() {
+    public static string biu() {
         return CachedStrings[651] ?? DecodeAndCache(651, 13838, 4);
     }
     
-    public static string LookupText652() {
+    public static string biv() {
         return CachedStrings[652] ?? DecodeAndCache(652, 13842, 5);
     }
     
-    public static string LookupText653() {
+    public static string biw() {
         return CachedStrings[653] ?? DecodeAndCache(653, 13847, 7);
     }
     
-    public static string LookupText654() {
+    public static string bix() {
         return CachedStrings[654] ?? DecodeAndCache(654, 13854, 5);
     }
     
-    public static string LookupText655() {
+    public static string biy() {
         return CachedStrings[655] ?? DecodeAndCache(655, 13859, 6);
     }
     
-    public static string LookupText656() {
+    public static string biz() {
         return CachedStrings[656] ?? DecodeAndCache(656, 13865, 10);
     }
     
-    public static string LookupText657() {
+    public static string bja() {
         return CachedStrings[657] ?? DecodeAndCache(657, 13875, 6);
     }
     
-    public static string LookupText658() {
+    public static string bjb() {
         return CachedStrings[658] ?? DecodeAndCache(658, 13881, 24);
     }
     
-    public static string LookupText659() {
+    public static string bjc() {
         return CachedStrings[659] ?? DecodeAndCache(659, 13905, 23);
     }
     
-    public static string LookupText660() {
+    public static string bjd() {
         return CachedStrings[660] ?? DecodeAndCache(660, 13928, 24);
     }
     
-    public static string LookupText661() {
+    public static string bje() {
         return CachedStrings[661] ?? DecodeAndCache(661, 13952, 11);
     }
     
-    public static string LookupText662() {
+    public static string bjf() {
         return CachedStrings[662] ?? DecodeAndCache(662, 13963, 11);
     }
     
-    public static string LookupText663() {
+    public static string bjg() {
         return CachedStrings[663] ?? DecodeAndCache(663, 13974, 8);
     }
     
-    public static string LookupText664() {
+    public static string bjh() {
         return CachedStrings[664] ?? DecodeAndCache(664, 13982, 15);
     }
     
-    public static string LookupText665() {
+    public static string bji() {
         return CachedStrings[665] ?? DecodeAndCache(665, 13997, 8);
     }
     
-    public static string LookupText666() {
+    public static string bjj() {
         return CachedStrings[666] ?? DecodeAndCache(666, 14005, 7);
     }
     
-    public static string LookupText667() {
+    public static string bjk() {
         return CachedStrings[667] ?? DecodeAndCache(667, 14012, 12);
     }
     
-    public static string LookupText668() {
+    public static string bjl() {
         return CachedStrings[668] ?? DecodeAndCache(668, 14024, 8);
     }
     
-    public static string LookupText669() {
+    public static string bjm() {
         return CachedStrings[669] ?? DecodeAndCache(669, 14032, 14);
     }
     
-    public static string LookupText670() {
+    public static string bjn() {
         return CachedStrings[670] ?? DecodeAndCache(670, 14046, 7);
     }
     
-    public static string LookupText671() {
+    public static string bjo() {
         return CachedStrings[671] ?? DecodeAndCache(671, 14053, 11);
     }
     
-    public static string LookupText672() {
+    public static string bjp() {
         return CachedStrings[672] ?? DecodeAndCache(672, 14064, 8);
     }
     
-    public static string LookupText673() {
+    public static string bjq() {
         return CachedStrings[673] ?? DecodeAndCache(673, 14072, 5);
     }
     
-    public static string LookupText674() {
+    public static string bjr() {
         return CachedStrings[674] ?? DecodeAndCache(674, 14077, 1);
     }
     
-    public static string LookupText675() {
+    public static string bjs() {
         return CachedStrings[675] ?? DecodeAndCache(675, 14078, 4);
     }
     
-    public static string LookupText676() {
+    public static string bjt() {
         return CachedStrings[676] ?? DecodeAndCache(676, 14082, 4);
     }
     
-    public static string LookupText677() {
+    public static string bju() {
         return CachedStrings[677] ?? DecodeAndCache(677, 14086, 3);
     }
     
-    public static string LookupText678() {
+    public static string bjv() {
         return CachedStrings[678] ?? DecodeAndCache(678, 14089, 1);
     }
     
-    public static string LookupText679() {
+    public static string bjw() {
         return CachedStrings[679] ?? DecodeAndCache(679, 14090, 5);
     }
     
-    public static string LookupText680() {
+    public static string bjx() {
         return CachedStrings[680] ?? DecodeAndCache(680, 14095, 5);
     }
     
-    public static string LookupText681() {
+    public static string bjy() {
         return CachedStrings[681] ?? DecodeAndCache(681, 14100, 4);
     }
     
-    public static string LookupText682() {
+    public static string bjz() {
         return CachedStrings[682] ?? DecodeAndCache(682, 14104, 30);
     }
     
-    public static string LookupText683() {
+    public static string bka() {
         return CachedStrings[683] ?? DecodeAndCache(683, 14134, 4);
     }
     
-    public static string LookupText684() {
+    public static string bkb() {
         return CachedStrings[684] ?? DecodeAndCache(684, 14138, 14);
     }
     
-    public static string LookupText685() {
+    public static string bkc() {
         return CachedStrings[685] ?? DecodeAndCache(685, 14152, 5);
     }
     
@@ -1420,19 +1419,19 @@ internal partial class StringTable {
     /// Entries 686 and 687 are one unit each, at 14157 and 14158. Entry 688 then takes 36 units
     /// starting at 14159.
     /// </summary>
-    public static string LookupText686() {
+    public static string bkd() {
         return CachedStrings[686] ?? DecodeAndCache(686, 14157, 1);
     }
     
-    public static string LookupText687() {
+    public static string bke() {
         return CachedStrings[687] ?? DecodeAndCache(687, 14158, 1);
     }
     
-    public static string LookupText688() {
+    public static string bkf() {
         return CachedStrings[688] ?? DecodeAndCache(688, 14159, 36);
     }
     
-    public static string LookupText689() {
+    public static string bkg() {
         return CachedStrings[689] ?? DecodeAndCache(689, 14195, 26);
     }
     

@@ -1,0 +1,36 @@
+using MimeKit;
+
+namespace App.Records
+{
+	/// <summary>
+	/// A message header written out as an RFC 822 file with an empty plain-text body, so that a
+	/// mail reader can load the recipients, date and subject from it.
+	/// </summary>
+	public class MessageDocument
+	{
+		private MessageSection section = new MessageSection();
+
+		public MessageSection vn()
+		{
+			return this.section;
+		}
+
+		public void vo(string path)
+		{
+			MimeMessage message = new MimeMessage();
+			message.From.AddRange(this.section.wr());
+			message.To.AddRange(this.section.wo());
+			message.Cc.AddRange(this.section.wq());
+			message.Bcc.AddRange(this.section.wp());
+			// A message without a date keeps none, rather than the time of writing.
+			message.Headers.Remove(HeaderId.Date);
+			if (this.section.Date != null)
+			{
+				message.Date = this.section.Date.Value;
+			}
+			message.Subject = this.section.Subject ?? string.Empty;
+			message.Body = new TextPart(MimeKit.Text.TextFormat.Plain) { Text = string.Empty };
+			message.WriteTo(path);
+		}
+	}
+}

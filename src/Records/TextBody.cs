@@ -1,0 +1,15 @@
+using MimeKit;
+
+namespace App.Records
+{
+	/// <summary>
+	/// The mailboxes of one recipient group of a MessageSection, in the order they were added.
+	/// </summary>
+	public class TextBody : InternetAddressList
+	{
+		public void yv(Recipient value)
+		{
+			this.Add(value);
+		}
+	}
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using App.Records;
+using App.Strings;
+using ICSharpCode.SharpZipLib.Zip;
+using Xunit;
+
+namespace BelriVex.Tests
+{
+    public class ArchiveExportDialogTests : IDisposable
+    {
+        private readonly string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+
+        public ArchiveExportDialogTests()
+        {
+            Directory.CreateDirectory(this.root);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(this.root, true);
+        }
+
+        [Fact]
+        public void RunExportWritesADirectoryPerArchiveFolder()
+        {
+            string archivePath = Path.Combine(this.root, "mail.zip");
+            using (ZipOutputStream zip = new ZipOutputStream(File.Create(archivePath)))
+            {
+                foreach (string name in new[] { "Inbox/", "Inbox/Work/", "Inbox/one.xml", "Inbox/Work/two.xml" })
+                {
+                    zip.PutNextEntry(new ZipEntry(name));
+                    if (!name.EndsWith("/"))
+                    {
+                        byte[] text = System.Text.Encoding.UTF8.GetBytes("<item><note/></item>");
+                        zip.Write(text, 0, text.Length);
+                    }
+                }
+            }
+            string outputRoot = Path.Combine(this.root, "out");
+            Directory.CreateDirectory(outputRoot);
+
+            Gtk.Application.Init();
+            ArchiveExportDialog dialog = new ArchiveExportDialog(null);
+            dialog.SetSources(new List<ZipArchiveIndex> { new ZipArchiveIndex { Name = archivePath } });
+            dialog.SetFormat(StringTable.ami());
+            dialog.SetOutputRoot(outputRoot);
+            dialog.SetOutputDirectory(Path.Combine(this.root, "work"));
+            dialog.SetMailboxName(string.Empty);
+            dialog.Show();
+            dialog.RunExport();
+            dialog.Destroy();
+
+            string[] archiveDirectories = Directory.GetDirectories(outputRoot);
+            Assert.Single(archiveDirectories);
+            Assert.NotEmpty(Directory.GetDirectories(archiveDirectories[0]));
+        }
+
+        [Fact]
+        public void DeleteDirectoryRemovesANestedTreeAndReportsAMissingOne()
+        {
+            string tree = Path.Combine(this.root, "tree");
+            Directory.CreateDirectory(Path.Combine(tree, "a", "b"));
+            File.WriteAllText(Path.Combine(tree, "a", "b", "c.txt"), "c");
+            File.WriteAllText(Path.Combine(tree, "d.txt"), "d");
+
+            Assert.True(ArchiveExportDialog.DeleteDirectory(tree, true));
+            Assert.False(Directory.Exists(tree));
+            Assert.False(ArchiveExportDialog.DeleteDirectory(tree, true));
+        }
+    }
+}
