@@ -468,23 +468,26 @@ namespace App.Records
         /// <param name="e"></param>
         private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            try
+            Gtk.Application.Invoke(delegate
             {
-                this.isRunning = false;
-                if (e.Cancelled)
-                    this.statusLabel.Text = StringTable.bif();
-                else if (e.Error != null)
-                    this.statusLabel.Text = StringTable.big();
-                else
-                    this.statusLabel.Text = StringTable.bih();
-                this.fileLabel.Text = StringTable.ajv();
-                this.folderLabel.Text = StringTable.ajv();
-                this.actionButton.Label = StringTable.bie();
-            }
-            catch (Exception ex)
-            {
-                this.ReportProgress(0, 0, ex.Message);
-            }
+                try
+                {
+                    this.isRunning = false;
+                    if (e.Cancelled)
+                        this.statusLabel.Text = StringTable.bif();
+                    else if (e.Error != null)
+                        this.statusLabel.Text = StringTable.big();
+                    else
+                        this.statusLabel.Text = StringTable.bih();
+                    this.fileLabel.Text = StringTable.ajv();
+                    this.folderLabel.Text = StringTable.ajv();
+                    this.actionButton.Label = StringTable.bie();
+                }
+                catch (Exception ex)
+                {
+                    this.ReportProgress(0, 0, ex.Message);
+                }
+            });
         }
 
         /// <summary>

@@ -2035,6 +2035,7 @@ namespace App.Records
                         
                             XmlReader xmlReader = XmlReader.Create(fileName);
                             XDocument document  = XDocument.Load(xmlReader);
+                            xmlReader.Close();
                             // Any parse failure leaves the default empty envelope, so callers get
                             // an item with no data rather than an exception.
                             envelope            = this.ParseItem(document.Root);
