@@ -49,7 +49,12 @@ namespace BelriVex.Tests
             dialog.SetOutputDirectory(Path.Combine(this.root, "work"));
             dialog.SetMailboxName(string.Empty);
             dialog.Show();
-            dialog.RunExport();
+            // Another reader that lets no one write holds the archive, as read-only media would
+            // refuse write access, so the export must open the archive for reading alone.
+            using (new FileStream(archivePath, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                dialog.RunExport();
+            }
             dialog.Destroy();
 
             string[] archiveDirectories = Directory.GetDirectories(outputRoot);

@@ -58,7 +58,7 @@ namespace BelriVex.Tests
         }
 
         [Fact]
-        public void ConvertCalendarCarriesAttendeesAndDatesUntilTheReminderFails()
+        public void ConvertCalendarCarriesAttendeesAndDatesWhenTheReminderFails()
         {
             MetadataRecord record = new MetadataRecord();
             record.Entries = new List<ExportItem> { Recipient("Bob", "bob@example.org") };
@@ -76,7 +76,7 @@ namespace BelriVex.Tests
             calendar = this.converter.ConvertCalendar(record);
 
             Assert.Equal(new DateTime(2024, 5, 2, 11, 0, 0), calendar.EndDate);
-            Assert.NotEqual(new DateTime(2024, 5, 2, 10, 0, 0), calendar.StartDate);
+            Assert.Equal(new DateTime(2024, 5, 2, 10, 0, 0), calendar.StartDate);
         }
 
         [Fact]
@@ -162,6 +162,25 @@ namespace BelriVex.Tests
 
             Assert.Equal(Path.Combine(directory, "missing.txt"), path);
             Assert.False(File.Exists(path));
+        }
+
+        [Fact]
+        public void ReadEntryXmlCleansControlCharactersAndReleasesAFileThatDoesNotParse()
+        {
+            this.converter.BasePath = this.root;
+            string cleaned = Path.Combine(this.root, "cleaned.xml");
+            File.WriteAllText(cleaned, "<item>a\u000bb\u000cc\u001fd</item>");
+
+            this.converter.ReadEntryXml(new ZipEntry("cleaned.xml"));
+
+            Assert.Equal("a b c d", XDocument.Load(cleaned).Root.Value);
+
+            string broken = Path.Combine(this.root, "broken.xml");
+            File.WriteAllText(broken, "<item><open></item>");
+
+            this.converter.ReadEntryXml(new ZipEntry("broken.xml"));
+
+            File.WriteAllText(broken, "<item/>");
         }
 
         [Fact]

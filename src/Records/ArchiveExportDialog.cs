@@ -531,7 +531,7 @@ namespace App.Records
                 {
                     // The stream is handed to ZipFile and stays open while the archive is in use.
                     // OnWorkerDoWork closes the archive after the export.
-                    Stream stream = new FileStream(path, FileMode.Open);
+                    Stream stream = new FileStream(path, FileMode.Open, FileAccess.Read);
                     this.archive = new ZipFile(stream);
                     if (this.archive != null)
                     {
@@ -1298,20 +1298,25 @@ namespace App.Records
                                                         if (this.GetMailboxName().ToLower() != StringTable.bjs() && index > 29 || this.skipRequested)
                                                             break;
 
-                                                        MapiTask task = this.converter.ConvertTask(record);
-
-                                                        // Here the index advances only when a task was
-                                                        // added, and a conversion error is not caught inside
-                                                        // this loop, so it ends the walk of the whole
-                                                        // folder.
-                                                        if (task != null && this.tasksFolder != null && this.tasksFolder != null)
+                                                        try
                                                         {
-                                                            this.tasksFolder.AddMapiMessageItem(task);
-                                                            string progressText = StringTable.bio() + index.ToString() + StringTable.akf() + total.ToString() + StringTable.bjt();
-                                                            if (task.Subject != null)
-                                                                progressText += task.Subject;
-                                                            this.ReportProgress(index, total, progressText);
-                                                            index++;
+                                                            MapiTask task = this.converter.ConvertTask(record);
+
+                                                            // Here the index advances only when a task was
+                                                            // added. A conversion error skips this task alone.
+                                                            if (task != null && this.tasksFolder != null && this.tasksFolder != null)
+                                                            {
+                                                                this.tasksFolder.AddMapiMessageItem(task);
+                                                                string progressText = StringTable.bio() + index.ToString() + StringTable.akf() + total.ToString() + StringTable.bjt();
+                                                                if (task.Subject != null)
+                                                                    progressText += task.Subject;
+                                                                this.ReportProgress(index, total, progressText);
+                                                                index++;
+                                                            }
+                                                        }
+                                                        catch
+                                                        {
+                                                            // ignored
                                                         }
                                                     }
                                                 }
@@ -2273,10 +2278,9 @@ namespace App.Records
                         homeAddress.CountryOrRegion = homeCountry;
 
                     string homeCountryCode = source.PhysicalAddresses.HomeAddress.CountryCode;
-                    // The country code is appended directly after any country already set, with no
-                    // separator.
-                    if (!string.IsNullOrEmpty(homeCountryCode))
-                        homeAddress.CountryOrRegion += homeCountryCode;
+                    // The country code stands in for the country only when no country is set.
+                    if (!string.IsNullOrEmpty(homeCountryCode) && string.IsNullOrEmpty(homeCountry))
+                        homeAddress.CountryOrRegion = homeCountryCode;
 
                     string homePostalCode = source.PhysicalAddresses.HomeAddress.PostalCode;
                     if (!string.IsNullOrEmpty(homePostalCode))
@@ -2987,6 +2991,7 @@ namespace App.Records
             }
 
             this.isRunning = false; // mark as done
+            e.Cancel = this.cancelRequested;
         }
 
         /// <summary>

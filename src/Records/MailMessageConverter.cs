@@ -297,7 +297,7 @@ namespace App.Records
                         
                             if (calendar.BodyHtml == null) {
 
-                                calendar.Body = record.Color;
+                                calendar.Body = record.Size;
                             }
                         
                         } catch {
@@ -306,22 +306,30 @@ namespace App.Records
 
                     if (!String.IsNullOrEmpty(record.Genre)) {
                        
-                        // This runs outside any inner try, so a date that does not parse ends the
-                        // whole conversion at this point.
-                        calendar.EndDate = this.ParseDate(record.Genre);
+                        // A date that does not parse leaves the end date unset and the fields
+                        // below are still read.
+                        try {
+                            calendar.EndDate = this.ParseDate(record.Genre);
+                        } catch {
+                        }
                     }
                     
                     if (!String.IsNullOrEmpty(record.Edition)) {
                        
-                        // Int32.Parse throws on text that is not a plain integer. The outer catch
-                        // then drops every assignment that comes after this one: start date,
-                        // reminder file, subject, reminder flag and location.
-                        calendar.ReminderDelta = Int32.Parse(this.RestoreText(record.Edition));
+                        // Int32.Parse throws on text that is not a plain integer, which leaves
+                        // the reminder unset.
+                        try {
+                            calendar.ReminderDelta = Int32.Parse(this.RestoreText(record.Edition));
+                        } catch {
+                        }
                     }
                     
                     if (!String.IsNullOrEmpty(record.Publisher)) {
                        
-                        calendar.StartDate = this.ParseDate(record.Publisher);
+                        try {
+                            calendar.StartDate = this.ParseDate(record.Publisher);
+                        } catch {
+                        }
                     }
                     
                     if (!String.IsNullOrEmpty(record.Isbn)) {
@@ -930,10 +938,9 @@ namespace App.Records
                     
                         try {
                         
-                            // FileMode.Create truncates any file already at the target path.
-                            FileStream target = new FileStream(targetPath, FileMode.Create);
-                            
-                            if (target != null) {
+                            // FileMode.Create truncates any file already at the target path. The
+                            // target is closed when the copy throws as well.
+                            using (FileStream target = new FileStream(targetPath, FileMode.Create)) {
                             
                                 Stream source = this.Archive.GetInputStream(entry.Entry);
                                 source.CopyTo(target);
@@ -989,9 +996,9 @@ namespace App.Records
                 value = value.Replace(StringTable.aqt(), StringTable.alp());
                 MailMessageConverter.dateFormat.LongTimePattern = MailMessageConverter.longTimePattern;
                 
-                // Parsing uses the current culture and throws FormatException on text it cannot
-                // read. Every caller relies on its own catch for that.
-                return(DateTime.Parse(value));
+                // Parsing uses the configured date format and throws FormatException on text it
+                // cannot read. Every caller relies on its own catch for that.
+                return(DateTime.Parse(value, MailMessageConverter.dateFormat));
             }
             
             return(DateTime.Now);
@@ -1853,6 +1860,8 @@ namespace App.Records
             text = text.Replace((char)8, ' ');
             text = text.Replace((char)9, ' ');
             text = text.Replace((char)16, ' ');
+            for (char code = (char)11; code < (char)32; code++)
+                if (code != (char)13) text = text.Replace(code, ' ');
             // This token is removed rather than replaced.
             text = text.Replace(StringTable.axq(), string.Empty);
 
@@ -1997,9 +2006,7 @@ namespace App.Records
 
                         try {
                         
-                            FileStream target = new FileStream(fileName, FileMode.Create);
-                            
-                            if (target != null) {
+                            using (FileStream target = new FileStream(fileName, FileMode.Create)) {
 
                                 Stream source = this.Archive.GetInputStream(entry);
                                 source.CopyTo(target);
@@ -2011,6 +2018,8 @@ namespace App.Records
                         } catch(Exception ex) {
                     
                             System.Console.WriteLine(ex.Message);
+                            // A partial copy is removed, so a later call extracts the entry again.
+                            File.Delete(fileName);
                         }
                     }
 
@@ -2033,12 +2042,12 @@ namespace App.Records
 
                         try {
                         
-                            XmlReader xmlReader = XmlReader.Create(fileName);
-                            XDocument document  = XDocument.Load(xmlReader);
-                            xmlReader.Close();
-                            // Any parse failure leaves the default empty envelope, so callers get
-                            // an item with no data rather than an exception.
-                            envelope            = this.ParseItem(document.Root);
+                            using (XmlReader xmlReader = XmlReader.Create(fileName)) {
+                                XDocument document  = XDocument.Load(xmlReader);
+                                // Any parse failure leaves the default empty envelope, so callers
+                                // get an item with no data rather than an exception.
+                                envelope            = this.ParseItem(document.Root);
+                            }
                             
                         } catch {
                         }
@@ -2149,14 +2158,12 @@ namespace App.Records
 
                     File.WriteAllText(fileName, text);
                 
-                    XmlReader xmlReader = XmlReader.Create(fileName);
+                    // The reader is closed on success and when parsing throws.
+                    using (XmlReader xmlReader = XmlReader.Create(fileName)) {
 
-                    XDocument document = XDocument.Load(xmlReader);
-                    envelope           = this.ParseItem(document.Root);
-        
-                    // The reader is closed only on success. If an exception is thrown, the catch
-                    // below leaves it to be finalised.
-                    xmlReader.Close();
+                        XDocument document = XDocument.Load(xmlReader);
+                        envelope           = this.ParseItem(document.Root);
+                    }
 
                 } catch {
                 }
