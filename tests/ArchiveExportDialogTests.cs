@@ -22,8 +22,7 @@ namespace BelriVex.Tests
             Directory.Delete(this.root, true);
         }
 
-        [Fact]
-        public void RunExportWritesADirectoryPerArchiveFolder()
+        private string WriteArchive()
         {
             string archivePath = Path.Combine(this.root, "mail.zip");
             using (ZipOutputStream zip = new ZipOutputStream(File.Create(archivePath)))
@@ -38,28 +37,57 @@ namespace BelriVex.Tests
                     }
                 }
             }
+            return archivePath;
+        }
+
+        // Makes the same calls as the main window's Execute button and returns the output root.
+        private string RunExport(string format, params string[] sources)
+        {
             string outputRoot = Path.Combine(this.root, "out");
             Directory.CreateDirectory(outputRoot);
 
             Gtk.Application.Init();
             ArchiveExportDialog dialog = new ArchiveExportDialog(null);
-            dialog.SetSources(new List<ZipArchiveIndex> { new ZipArchiveIndex { Name = archivePath } });
-            dialog.SetFormat(StringTable.ami());
+            List<ZipArchiveIndex> indexes = new List<ZipArchiveIndex>();
+            foreach (string source in sources)
+            {
+                indexes.Add(new ZipArchiveIndex { Name = source });
+            }
+            dialog.SetSources(indexes);
+            dialog.SetFormat(format);
             dialog.SetOutputRoot(outputRoot);
             dialog.SetOutputDirectory(Path.Combine(this.root, "work"));
             dialog.SetMailboxName(string.Empty);
             dialog.Show();
             // Another reader that lets no one write holds the archive, as read-only media would
             // refuse write access, so the export must open the archive for reading alone.
-            using (new FileStream(archivePath, FileMode.Open, FileAccess.Read, FileShare.Read))
+            using (new FileStream(sources[0], FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 dialog.RunExport();
             }
             dialog.Destroy();
+            return outputRoot;
+        }
+
+        [Fact]
+        public void RunExportWritesADirectoryPerArchiveFolder()
+        {
+            string outputRoot = this.RunExport(StringTable.ami(), this.WriteArchive());
 
             string[] archiveDirectories = Directory.GetDirectories(outputRoot);
             Assert.Single(archiveDirectories);
             Assert.NotEmpty(Directory.GetDirectories(archiveDirectories[0]));
+        }
+
+        [Fact]
+        public void RunExportAsPstWritesNothingForASourceThatIsNotAnArchive()
+        {
+            string brokenPath = Path.Combine(this.root, "broken.zip");
+            File.WriteAllText(brokenPath, "not a zip archive");
+
+            string outputRoot = this.RunExport(StringTable.aju(), this.WriteArchive(), brokenPath);
+
+            Assert.Single(Directory.GetFiles(outputRoot));
         }
 
         [Fact]

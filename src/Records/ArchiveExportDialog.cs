@@ -521,8 +521,9 @@ namespace App.Records
         /// <param name="path"></param>
         public void LoadArchive(string path)
         {
-            // Both lists are recreated on every call, so each archive starts with empty lists even
-            // when the file is missing.
+            // Both lists are recreated and the archive cleared on every call, so each archive
+            // starts with empty lists and no archive even when the file is missing.
+            this.archive = null;
             this.folders = new List<ZipEntryRecord>();
             this.files = new List<ZipFileEntry>();
             try
@@ -925,13 +926,12 @@ namespace App.Records
                 folderPath = folderPath.Replace(StringTable.bjc(), StringTable.ajv());
                 folderPath = folderPath.Replace(StringTable.bjd(), StringTable.ajv());
                 folderPath = folderPath.Replace(StringTable.bje(), StringTable.ajv());
-                // Unlike EnsurePstFolderPath, empty parts are not skipped here. An empty part is
-                // looked up or added as a folder named with the empty string.
+                // As in EnsurePstFolderPath, empty parts are skipped.
                 string[] parts = folderPath.Split('\\', '/');
                 FolderInfo current = this.PstStorage.RootFolder;
                 foreach (string part in parts)
                 {
-                    if (this.PstStorage != null)
+                    if (!string.IsNullOrEmpty(part) && this.PstStorage != null)
                     {
                         try
                         {
@@ -2930,6 +2930,7 @@ namespace App.Records
                 {
                     foreach (ZipArchiveIndex source in this.GetSources()) // for all files selected
                     {
+                        if (this.cancelRequested) break;
                         // The source name serves as both the displayed file and the path that
                         // LoadArchive opens.
                         this.currentFile = this.sourcePath = source.Name; // get file name
@@ -2938,6 +2939,9 @@ namespace App.Records
                             // A fresh converter per archive, so no entries carry over between
                             // archives.
                             this.converter = new MailMessageConverter();
+                            // The converter works in the working directory, which is cleared
+                            // before each folder.
+                            this.converter.BasePath = this.GetOutputDirectory() + this.directorySeparator;
 
                             // open the archive
                             this.LoadArchive(this.sourcePath);

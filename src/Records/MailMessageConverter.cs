@@ -232,9 +232,9 @@ namespace App.Records
                     
                         try {
 
-                            // The appointment text is turned into bytes as ASCII, so any character
-                            // outside 7-bit ASCII becomes '?' before parsing.
-                            Aspose.Email.Calendar.Appointment appointment = Aspose.Email.Calendar.Appointment.Load(new MemoryStream(Encoding.ASCII.GetBytes(record.Stock)));
+                            // The appointment text is turned into bytes as UTF-8, so characters
+                            // outside 7-bit ASCII are kept.
+                            Aspose.Email.Calendar.Appointment appointment = Aspose.Email.Calendar.Appointment.Load(new MemoryStream(Encoding.UTF8.GetBytes(record.Stock)));
 
                             Aspose.Email.MailMessage message = new Aspose.Email.MailMessage();
                             // The appointment goes through a MailMessage because the MapiCalendar
@@ -692,7 +692,11 @@ namespace App.Records
                         
                             if (recipient != null) {
                             
-                                section.wr().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                // A recipient that cannot be read is skipped alone.
+                                try {
+                                    section.wr().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                } catch {
+                                }
                             }
                         }
                     } catch {
@@ -709,7 +713,11 @@ namespace App.Records
                         
                             if (recipient != null) {
                             
-                                section.wo().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                // A recipient that cannot be read is skipped alone.
+                                try {
+                                    section.wo().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                } catch {
+                                }
                             }
                         }
                     } catch {
@@ -726,7 +734,11 @@ namespace App.Records
                         
                             if (recipient != null) {
                             
-                                section.wq().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                // A recipient that cannot be read is skipped alone.
+                                try {
+                                    section.wq().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                } catch {
+                                }
                             }
                         }
                     } catch {
@@ -743,7 +755,11 @@ namespace App.Records
                         
                             if (recipient != null) {
                             
-                                section.wp().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                // A recipient that cannot be read is skipped alone.
+                                try {
+                                    section.wp().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                } catch {
+                                }
                             }
                         }
                     } catch {
@@ -996,9 +1012,9 @@ namespace App.Records
                 value = value.Replace(StringTable.aqt(), StringTable.alp());
                 MailMessageConverter.dateFormat.LongTimePattern = MailMessageConverter.longTimePattern;
                 
-                // Parsing uses the configured date format and throws FormatException on text it
-                // cannot read. Every caller relies on its own catch for that.
-                return(DateTime.Parse(value, MailMessageConverter.dateFormat));
+                // Parsing uses the current culture and throws FormatException on text it cannot
+                // read. Every caller relies on its own catch for that.
+                return(DateTime.Parse(value));
             }
             
             return(DateTime.Now);
@@ -2001,7 +2017,7 @@ namespace App.Records
             
                     // An existing file with the same name is reused rather than extracted again.
                     // Entries in different archive folders that share a file name therefore read
-                    // the same file.
+                    // the same file unless BasePath is cleared between folders, as the dialog does.
                     if (!File.Exists(fileName)) {
 
                         try {
