@@ -40,12 +40,12 @@ namespace BelriVex.Tests
         public void ConvertContactCarriesNamesAddressPhoneAndBirthday()
         {
             RecordBatch record = new RecordBatch();
-            record.ItemList1(new List<ExportItem> { Recipient("Ada", "ada@example.org"), Recipient("Other", "other@example.org") });
-            record.TextValue13("1815-12-10");
-            record.TextValue16("0123 456");
-            record.TextValue26("Ada Lovelace");
-            record.TextValue27("Ada");
-            record.TextValue28("Lovelace");
+            record.Email1(new List<ExportItem> { Recipient("Ada", "ada@example.org"), Recipient("Other", "other@example.org") });
+            record.Birthday("1815-12-10");
+            record.BusinessTelephone("0123 456");
+            record.DisplayName("Ada Lovelace");
+            record.GivenName("Ada");
+            record.Surname("Lovelace");
 
             Aspose.Email.Mapi.MapiContact contact = this.converter.ConvertContact(record);
 
@@ -61,10 +61,10 @@ namespace BelriVex.Tests
         public void ConvertCalendarCarriesAttendeesAndDatesWhenTheReminderFails()
         {
             MetadataRecord record = new MetadataRecord();
-            record.Entries = new List<ExportItem> { Recipient("Bob", "bob@example.org") };
-            record.Genre = "2024-05-02 11:00";
-            record.Edition = "15";
-            record.Publisher = "2024-05-02 10:00";
+            record.Attendees = new List<ExportItem> { Recipient("Bob", "bob@example.org") };
+            record.EndDate = "2024-05-02 11:00";
+            record.ReminderDelta = "15";
+            record.StartDate = "2024-05-02 10:00";
 
             Aspose.Email.Mapi.MapiCalendar calendar = this.converter.ConvertCalendar(record);
 
@@ -72,7 +72,7 @@ namespace BelriVex.Tests
             Assert.Equal(new DateTime(2024, 5, 2, 10, 0, 0), calendar.StartDate);
             Assert.Equal(new DateTime(2024, 5, 2, 11, 0, 0), calendar.EndDate);
 
-            record.Edition = "soon";
+            record.ReminderDelta = "soon";
             calendar = this.converter.ConvertCalendar(record);
 
             Assert.Equal(new DateTime(2024, 5, 2, 11, 0, 0), calendar.EndDate);
@@ -80,12 +80,12 @@ namespace BelriVex.Tests
         }
 
         [Fact]
-        public void ConvertTaskPrefersValue5AsSubjectAndParsesTheDueDate()
+        public void ConvertTaskPrefersThePreferredSubjectAndParsesTheDueDate()
         {
             TextRecord2 record = new TextRecord2();
-            record.Value4 = "first";
-            record.Value5 = "second";
-            record.Value8 = "2024-03-01";
+            record.Subject = "first";
+            record.PreferredSubject = "second";
+            record.DueDate = "2024-03-01";
 
             Aspose.Email.Mapi.MapiTask task = this.converter.ConvertTask(record);
 

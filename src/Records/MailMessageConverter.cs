@@ -131,16 +131,16 @@ namespace App.Records
            
                 try {
 
-                    if (!String.IsNullOrEmpty(record.Value4)) {
+                    if (!String.IsNullOrEmpty(record.Subject)) {
            
                         // Any exception leaves the note with the fields set so far. A null record
                         // gives an empty note.
-                        note.Subject = this.RestoreText(record.Value4);
+                        note.Subject = this.RestoreText(record.Subject);
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Value3)) {
+                    if (!String.IsNullOrEmpty(record.Body)) {
 
-                        note.Body = this.RestoreText(record.Value3);
+                        note.Body = this.RestoreText(record.Body);
                     }
 
                 } catch {
@@ -183,35 +183,35 @@ namespace App.Records
 
                 try {
                 
-                    if (!String.IsNullOrEmpty(record.Value1)) {
+                    if (!String.IsNullOrEmpty(record.StartDate)) {
                       
                         // Reminder time and start date both come from the same value.
-                        task.ReminderTime = this.ParseDate(record.Value1);
-                        task.StartDate    = this.ParseDate(record.Value1);
+                        task.ReminderTime = this.ParseDate(record.StartDate);
+                        task.StartDate    = this.ParseDate(record.StartDate);
                     }
 
-                    if (!String.IsNullOrEmpty(record.Value4)) {
+                    if (!String.IsNullOrEmpty(record.Subject)) {
                        
-                        task.Subject = this.RestoreText(record.Value4);
+                        task.Subject = this.RestoreText(record.Subject);
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Value5)) {
+                    if (!String.IsNullOrEmpty(record.PreferredSubject)) {
                        
-                        // Value5 is applied after Value4, so when both are present Value5 sets the
-                        // subject.
-                        task.Subject = this.RestoreText(record.Value5);
+                        // PreferredSubject is applied after Subject, so when both are present
+                        // PreferredSubject sets the subject.
+                        task.Subject = this.RestoreText(record.PreferredSubject);
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Value6)) {
+                    if (!String.IsNullOrEmpty(record.Body)) {
                        
-                        task.Body = this.RestoreText(record.Value6);
+                        task.Body = this.RestoreText(record.Body);
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Value8)) {
+                    if (!String.IsNullOrEmpty(record.DueDate)) {
 
                         // An unparsable due date throws into the catch below. Everything set
                         // before it is kept.
-                        task.DueDate = this.ParseDate(record.Value8);
+                        task.DueDate = this.ParseDate(record.DueDate);
                     }
 
                 } catch {
@@ -228,13 +228,13 @@ namespace App.Records
 
                 try {
 
-                    if (!String.IsNullOrEmpty(record.Stock)) {
+                    if (!String.IsNullOrEmpty(record.AppointmentText)) {
                     
                         try {
 
                             // The appointment text is turned into bytes as UTF-8, so characters
                             // outside 7-bit ASCII are kept.
-                            Aspose.Email.Calendar.Appointment appointment = Aspose.Email.Calendar.Appointment.Load(new MemoryStream(Encoding.UTF8.GetBytes(record.Stock)));
+                            Aspose.Email.Calendar.Appointment appointment = Aspose.Email.Calendar.Appointment.Load(new MemoryStream(Encoding.UTF8.GetBytes(record.AppointmentText)));
 
                             Aspose.Email.MailMessage message = new Aspose.Email.MailMessage();
                             // The appointment goes through a MailMessage because the MapiCalendar
@@ -250,13 +250,13 @@ namespace App.Records
                         }
                     }
 
-                    if (record.Entries != null) {
+                    if (record.Attendees != null) {
                     
                         try {
                         
                             Aspose.Email.Mapi.MapiCalendarAttendees attendees = new Aspose.Email.Mapi.MapiCalendarAttendees();
                             
-                            foreach (ExportItem attendee in record.Entries) {
+                            foreach (ExportItem attendee in record.Attendees) {
 
                                 // Every attendee is added as a required recipient. The recipient
                                 // list keeps no distinction between required and optional.
@@ -269,84 +269,84 @@ namespace App.Records
                         }
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Price)) {
+                    if (!String.IsNullOrEmpty(record.Organizer)) {
                     
                         try {
                         
                             // The same value is used as both display name and address, and it is
                             // added as the originator.
-                            calendar.Recipients.Add(record.Price, record.Price, Aspose.Email.Mapi.MapiRecipientType.MAPI_ORIG);
+                            calendar.Recipients.Add(record.Organizer, record.Organizer, Aspose.Email.Mapi.MapiRecipientType.MAPI_ORIG);
                         
                         } catch {
                         }
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Color)) {
+                    if (!String.IsNullOrEmpty(record.BodyContent)) {
                     
                         try {
                         
-                            calendar.SetBodyContent(this.RestoreText(record.Color), Aspose.Email.Mapi.BodyContentType.PlainText);
+                            calendar.SetBodyContent(this.RestoreText(record.BodyContent), Aspose.Email.Mapi.BodyContentType.PlainText);
                         
                         } catch {
                         }
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Size)) {
+                    if (!String.IsNullOrEmpty(record.Body)) {
                     
                         try {
                         
                             if (calendar.BodyHtml == null) {
 
-                                calendar.Body = record.Size;
+                                calendar.Body = record.Body;
                             }
                         
                         } catch {
                         }
                     }
 
-                    if (!String.IsNullOrEmpty(record.Genre)) {
+                    if (!String.IsNullOrEmpty(record.EndDate)) {
                        
                         // A date that does not parse leaves the end date unset and the fields
                         // below are still read.
                         try {
-                            calendar.EndDate = this.ParseDate(record.Genre);
+                            calendar.EndDate = this.ParseDate(record.EndDate);
                         } catch {
                         }
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Edition)) {
+                    if (!String.IsNullOrEmpty(record.ReminderDelta)) {
                        
                         // Int32.Parse throws on text that is not a plain integer, which leaves
                         // the reminder unset.
                         try {
-                            calendar.ReminderDelta = Int32.Parse(this.RestoreText(record.Edition));
+                            calendar.ReminderDelta = Int32.Parse(this.RestoreText(record.ReminderDelta));
                         } catch {
                         }
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Publisher)) {
+                    if (!String.IsNullOrEmpty(record.StartDate)) {
                        
                         try {
-                            calendar.StartDate = this.ParseDate(record.Publisher);
+                            calendar.StartDate = this.ParseDate(record.StartDate);
                         } catch {
                         }
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Isbn)) {
+                    if (!String.IsNullOrEmpty(record.ReminderFileParameter)) {
                        
-                        calendar.ReminderFileParameter = this.RestoreText(record.Isbn);
+                        calendar.ReminderFileParameter = this.RestoreText(record.ReminderFileParameter);
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Language)) {
+                    if (!String.IsNullOrEmpty(record.Subject)) {
                     
-                        calendar.Subject = this.RestoreText(record.Language);
+                        calendar.Subject = this.RestoreText(record.Subject);
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Rating)) {
+                    if (!String.IsNullOrEmpty(record.ReminderSet)) {
                        
                         // The reminder is on only when the restored text equals StringTable.alg()
                         // exactly. Any other text turns it off.
-                        if (this.RestoreText(record.Rating) == StringTable.alg()) {
+                        if (this.RestoreText(record.ReminderSet) == StringTable.alg()) {
                        
                             calendar.ReminderSet = true;
                         
@@ -356,9 +356,9 @@ namespace App.Records
                         }
                     }
                     
-                    if (!String.IsNullOrEmpty(record.Origin)) {
+                    if (!String.IsNullOrEmpty(record.AppointmentLocation)) {
                        
-                        calendar.Location = this.RestoreText(record.Origin);
+                        calendar.Location = this.RestoreText(record.AppointmentLocation);
                     }
                 
                 } catch {
@@ -376,13 +376,13 @@ namespace App.Records
 
                 // Each address list counts only when it yields at least one non-empty joined part.
                 // Only the first address of the list is used.
-                if ((record.ItemList1() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList1())))) {
+                if ((record.Email1() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.Email1())))) {
 
                     try {
 
                         // The addresses are built again after the emptiness test because the
                         // joined string is used only as a test.
-                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList1());
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.Email1());
                         if ((addresses != null) && (addresses.Count > 0)) {
 
                             contact.ElectronicAddresses.Email1.DisplayName = addresses[0].DisplayName;
@@ -393,11 +393,11 @@ namespace App.Records
                     }
                 }
 
-                if ((record.ItemList2() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList2())))) {
+                if ((record.DefaultEmail() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.DefaultEmail())))) {
 
                     try {
 
-                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList2());
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.DefaultEmail());
                         if ((addresses != null) && (addresses.Count > 0)) {
                         
                             contact.ElectronicAddresses.DefaultEmailAddress.DisplayName = addresses[0].DisplayName;
@@ -408,11 +408,11 @@ namespace App.Records
                     }
                 }
 
-                if ((record.ItemList4() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList4())))) {
+                if ((record.Email2() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.Email2())))) {
 
                     try {
 
-                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList4());
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.Email2());
                         if ((addresses != null) && (addresses.Count > 0)) {
 
                             contact.ElectronicAddresses.Email2.DisplayName = addresses[0].DisplayName;
@@ -423,11 +423,11 @@ namespace App.Records
                     }
                 }
 
-                if ((record.ItemList5() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.ItemList5())))) {
+                if ((record.Email3() != null) && (!String.IsNullOrEmpty(this.JoinRecipients(record.Email3())))) {
 
                     try {
 
-                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.ItemList5());
+                        Aspose.Email.MailAddressCollection addresses = this.ToMailAddresses(record.Email3());
                         if ((addresses != null) && (addresses.Count > 0)) {
 
                             contact.ElectronicAddresses.Email3.DisplayName = addresses[0].DisplayName;
@@ -440,233 +440,233 @@ namespace App.Records
 
                 // The date is parsed outside any try, so a bad value throws to the caller and the
                 // contact is not returned.
-                if (!String.IsNullOrEmpty(record.TextValue3())) {
+                if (!String.IsNullOrEmpty(record.WeddingAnniversary())) {
 
-                    contact.Events.WeddingAnniversary = this.ParseDate(record.TextValue3());
+                    contact.Events.WeddingAnniversary = this.ParseDate(record.WeddingAnniversary());
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue4())) {
+                if (!String.IsNullOrEmpty(record.AssistantTelephone())) {
 
-                    contact.Telephones.AssistantTelephoneNumber = this.RestoreText(record.TextValue4());
+                    contact.Telephones.AssistantTelephoneNumber = this.RestoreText(record.AssistantTelephone());
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue7())) {
+                if (!String.IsNullOrEmpty(record.BusinessFax())) {
 
-                    contact.ElectronicAddresses.BusinessFax.FaxNumber = this.RestoreText(record.TextValue7());
+                    contact.ElectronicAddresses.BusinessFax.FaxNumber = this.RestoreText(record.BusinessFax());
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue8())) {
+                if (!String.IsNullOrEmpty(record.BusinessHomePage())) {
 
-                    contact.PersonalInfo.BusinessHomePage = record.TextValue8();
-                }
-                
-                if (!String.IsNullOrEmpty(record.TextValue9())) {
-
-                    contact.Telephones.Business2TelephoneNumber = record.TextValue9();
-                }
-
-                if (!String.IsNullOrEmpty(record.TextValue13())) {
-
-                    contact.Events.Birthday = this.ParseDate(record.TextValue13());
+                    contact.PersonalInfo.BusinessHomePage = record.BusinessHomePage();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue14())) {
+                if (!String.IsNullOrEmpty(record.Business2Telephone())) {
 
-                    contact.PhysicalAddresses.WorkAddress.City = record.TextValue14();
+                    contact.Telephones.Business2TelephoneNumber = record.Business2Telephone();
+                }
+
+                if (!String.IsNullOrEmpty(record.Birthday())) {
+
+                    contact.Events.Birthday = this.ParseDate(record.Birthday());
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue15())) {
+                if (!String.IsNullOrEmpty(record.WorkCity())) {
 
-                    contact.ProfessionalInfo.CompanyName = record.TextValue15();
-                }
-
-                if (!String.IsNullOrEmpty(record.TextValue16())) {
-
-                    contact.Telephones.BusinessTelephoneNumber = record.TextValue16();
+                    contact.PhysicalAddresses.WorkAddress.City = record.WorkCity();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue17())) {
+                if (!String.IsNullOrEmpty(record.CompanyName())) {
 
-                    contact.Telephones.MobileTelephoneNumber = record.TextValue17();
+                    contact.ProfessionalInfo.CompanyName = record.CompanyName();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue18())) {
+                if (!String.IsNullOrEmpty(record.BusinessTelephone())) {
 
-                    contact.PhysicalAddresses.WorkAddress.Country = record.TextValue18();
-                }
-
-                if (!String.IsNullOrEmpty(record.TextValue19())) {
-
-                    contact.ProfessionalInfo.DepartmentName = record.TextValue19();
+                    contact.Telephones.BusinessTelephoneNumber = record.BusinessTelephone();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue20())) {
+                if (!String.IsNullOrEmpty(record.MobileTelephone())) {
 
-                    contact.ProfessionalInfo.OfficeLocation = record.TextValue20();
+                    contact.Telephones.MobileTelephoneNumber = record.MobileTelephone();
+                }
+
+                if (!String.IsNullOrEmpty(record.WorkCountry())) {
+
+                    contact.PhysicalAddresses.WorkAddress.Country = record.WorkCountry();
+                }
+
+                if (!String.IsNullOrEmpty(record.DepartmentName())) {
+
+                    contact.ProfessionalInfo.DepartmentName = record.DepartmentName();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue21())) {
+                if (!String.IsNullOrEmpty(record.OfficeLocation())) {
 
-                    contact.PhysicalAddresses.WorkAddress.StateOrProvince = record.TextValue21();
+                    contact.ProfessionalInfo.OfficeLocation = record.OfficeLocation();
+                }
+                
+                if (!String.IsNullOrEmpty(record.WorkStateOrProvince())) {
+
+                    contact.PhysicalAddresses.WorkAddress.StateOrProvince = record.WorkStateOrProvince();
                 }
     
-                if (!String.IsNullOrEmpty(record.TextValue22())) {
+                if (!String.IsNullOrEmpty(record.WorkStreet())) {
 
-                    contact.PhysicalAddresses.WorkAddress.Street = record.TextValue22();
+                    contact.PhysicalAddresses.WorkAddress.Street = record.WorkStreet();
                 }
           
-                if (!String.IsNullOrEmpty(record.TextValue23())) {
+                if (!String.IsNullOrEmpty(record.Title())) {
 
-                    contact.ProfessionalInfo.Title = record.TextValue23();
+                    contact.ProfessionalInfo.Title = record.Title();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue24())) {
+                if (!String.IsNullOrEmpty(record.WorkPostalCode())) {
 
-                    contact.PhysicalAddresses.WorkAddress.PostalCode = record.TextValue24();
+                    contact.PhysicalAddresses.WorkAddress.PostalCode = record.WorkPostalCode();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue26())) {
+                if (!String.IsNullOrEmpty(record.DisplayName())) {
 
-                    contact.NameInfo.DisplayName = record.TextValue26();
+                    contact.NameInfo.DisplayName = record.DisplayName();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue27())) {
+                if (!String.IsNullOrEmpty(record.GivenName())) {
 
-                    contact.NameInfo.GivenName = record.TextValue27();
+                    contact.NameInfo.GivenName = record.GivenName();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue28())) {
+                if (!String.IsNullOrEmpty(record.Surname())) {
 
-                    contact.NameInfo.Surname = record.TextValue28();
+                    contact.NameInfo.Surname = record.Surname();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue30())) {
+                if (!String.IsNullOrEmpty(record.Body())) {
 
-                    contact.Body = record.TextValue30();
+                    contact.Body = record.Body();
                 }
 
-                // TextValue31 is applied after TextValue30, so it takes the body when both are
+                // PreferredBody is applied after Body, so it takes the body when both are
                 // present.
-                if (!String.IsNullOrEmpty(record.TextValue31())) {
+                if (!String.IsNullOrEmpty(record.PreferredBody())) {
 
-                    contact.Body = record.TextValue31();
+                    contact.Body = record.PreferredBody();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue35())) {
+                if (!String.IsNullOrEmpty(record.HomeCity())) {
 
-                    contact.PhysicalAddresses.HomeAddress.City = record.TextValue35();
+                    contact.PhysicalAddresses.HomeAddress.City = record.HomeCity();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue37())) {
+                if (!String.IsNullOrEmpty(record.HomeStateOrProvince())) {
 
-                    contact.PhysicalAddresses.HomeAddress.StateOrProvince = record.TextValue37();
+                    contact.PhysicalAddresses.HomeAddress.StateOrProvince = record.HomeStateOrProvince();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue38())) {
+                if (!String.IsNullOrEmpty(record.HomeStreet())) {
 
-                    contact.PhysicalAddresses.HomeAddress.Street = record.TextValue38();
+                    contact.PhysicalAddresses.HomeAddress.Street = record.HomeStreet();
                 }
  
-                if (!String.IsNullOrEmpty(record.TextValue39())) {
+                if (!String.IsNullOrEmpty(record.HomePostalCode())) {
 
-                    contact.PhysicalAddresses.HomeAddress.PostalCode = record.TextValue39();
+                    contact.PhysicalAddresses.HomeAddress.PostalCode = record.HomePostalCode();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue40())) {
+                if (!String.IsNullOrEmpty(record.Child())) {
                  
-                    contact.PersonalInfo.Children[0] = record.TextValue40();
+                    contact.PersonalInfo.Children[0] = record.Child();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue54())) {
+                if (!String.IsNullOrEmpty(record.HomeFax())) {
 
-                    contact.ElectronicAddresses.HomeFax.FaxNumber = record.TextValue54();
+                    contact.ElectronicAddresses.HomeFax.FaxNumber = record.HomeFax();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue55())) {
+                if (!String.IsNullOrEmpty(record.HomeTelephone())) {
 
-                    contact.Telephones.HomeTelephoneNumber = record.TextValue55();
-                }
-                
-                if (!String.IsNullOrEmpty(record.TextValue56())) {
-
-                    contact.Telephones.Home2TelephoneNumber = record.TextValue56();
-                }
-
-                if (!String.IsNullOrEmpty(record.TextValue57())) {
-
-                    contact.PersonalInfo.PersonalHomePage = record.TextValue57();
-                }
-
-                if (!String.IsNullOrEmpty(record.TextValue59())) {
-
-                    contact.NameInfo.MiddleName = record.TextValue59();
+                    contact.Telephones.HomeTelephoneNumber = record.HomeTelephone();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue60())) {
+                if (!String.IsNullOrEmpty(record.Home2Telephone())) {
+
+                    contact.Telephones.Home2TelephoneNumber = record.Home2Telephone();
+                }
+
+                if (!String.IsNullOrEmpty(record.PersonalHomePage())) {
+
+                    contact.PersonalInfo.PersonalHomePage = record.PersonalHomePage();
+                }
+
+                if (!String.IsNullOrEmpty(record.MiddleName())) {
+
+                    contact.NameInfo.MiddleName = record.MiddleName();
+                }
                 
-                    contact.NameInfo.Nickname = record.TextValue60();
+                if (!String.IsNullOrEmpty(record.Nickname())) {
+                
+                    contact.NameInfo.Nickname = record.Nickname();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue61())) {
+                if (!String.IsNullOrEmpty(record.OtherCity())) {
 
-                    contact.PhysicalAddresses.OtherAddress.City = record.TextValue61();
+                    contact.PhysicalAddresses.OtherAddress.City = record.OtherCity();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue62())) {
+                if (!String.IsNullOrEmpty(record.OtherCountry())) {
 
-                    contact.PhysicalAddresses.OtherAddress.Country = record.TextValue62();
+                    contact.PhysicalAddresses.OtherAddress.Country = record.OtherCountry();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue63())) {
+                if (!String.IsNullOrEmpty(record.PrimaryFax())) {
 
-                    contact.ElectronicAddresses.PrimaryFax.FaxNumber = record.TextValue63();
+                    contact.ElectronicAddresses.PrimaryFax.FaxNumber = record.PrimaryFax();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue64())) {
+                if (!String.IsNullOrEmpty(record.CompanyMainTelephone())) {
 
-                    contact.Telephones.CompanyMainTelephoneNumber = record.TextValue64();
+                    contact.Telephones.CompanyMainTelephoneNumber = record.CompanyMainTelephone();
                 }
      
-                if (!String.IsNullOrEmpty(record.TextValue65())) {
+                if (!String.IsNullOrEmpty(record.OtherStateOrProvince())) {
 
-                    contact.PhysicalAddresses.OtherAddress.StateOrProvince = record.TextValue65();
+                    contact.PhysicalAddresses.OtherAddress.StateOrProvince = record.OtherStateOrProvince();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue66())) {
+                if (!String.IsNullOrEmpty(record.OtherStreet())) {
 
-                    contact.PhysicalAddresses.OtherAddress.Street = record.TextValue66();
+                    contact.PhysicalAddresses.OtherAddress.Street = record.OtherStreet();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue67())) {
+                if (!String.IsNullOrEmpty(record.OtherPostalCode())) {
 
-                    contact.PhysicalAddresses.OtherAddress.PostalCode = record.TextValue67();
+                    contact.PhysicalAddresses.OtherAddress.PostalCode = record.OtherPostalCode();
                 }
                 
-                if (!String.IsNullOrEmpty(record.TextValue68())) {
+                if (!String.IsNullOrEmpty(record.PagerTelephone())) {
 
-                    contact.Telephones.PagerTelephoneNumber = record.TextValue68();
+                    contact.Telephones.PagerTelephoneNumber = record.PagerTelephone();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue69())) {
+                if (!String.IsNullOrEmpty(record.RadioTelephone())) {
 
-                    contact.Telephones.RadioTelephoneNumber = record.TextValue69();
+                    contact.Telephones.RadioTelephoneNumber = record.RadioTelephone();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue70())) {
+                if (!String.IsNullOrEmpty(record.Initials())) {
                 
-                    contact.NameInfo.Initials = record.TextValue70();
+                    contact.NameInfo.Initials = record.Initials();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue71())) {
+                if (!String.IsNullOrEmpty(record.SpouseName())) {
                 
-                    contact.PersonalInfo.SpouseName = record.TextValue71();
+                    contact.PersonalInfo.SpouseName = record.SpouseName();
                 }
 
-                if (!String.IsNullOrEmpty(record.TextValue72())) {
+                if (!String.IsNullOrEmpty(record.PreferredTitle())) {
                 
-                    // TextValue72 is applied after TextValue23, so it takes the title when both
+                    // PreferredTitle is applied after Title, so it takes the title when both
                     // are present.
-                    contact.ProfessionalInfo.Title = record.TextValue72();
+                    contact.ProfessionalInfo.Title = record.PreferredTitle();
                 }
             }
              
@@ -1334,15 +1334,15 @@ namespace App.Records
                 // ParseContact has no try inside the loop, so one unreadable date throws out of
                 // the whole contact.
                 if (name == StringTable.aso()) {
-                    if (element.HasElements) { contact.ItemList1(this.ParseRecipients(element)); }
+                    if (element.HasElements) { contact.Email1(this.ParseRecipients(element)); }
                 } else if (name == StringTable.asp()) {
-                    if (element.HasElements) { contact.ItemList2(this.ParseRecipients(element)); }
+                    if (element.HasElements) { contact.DefaultEmail(this.ParseRecipients(element)); }
                 } else if (name == StringTable.asq()) {
                     if (element.HasElements) { contact.ItemList3(this.ParseRecipients(element)); }
                 } else if (name == StringTable.asr()) {
-                    if (element.HasElements) { contact.ItemList4(this.ParseRecipients(element)); }
+                    if (element.HasElements) { contact.Email2(this.ParseRecipients(element)); }
                 } else if (name == StringTable.ass()) {
-                    if (element.HasElements) { contact.ItemList5(this.ParseRecipients(element)); }
+                    if (element.HasElements) { contact.Email3(this.ParseRecipients(element)); }
                 } else if (name == StringTable.ast()) {
                     if (element.HasElements) { contact.ItemList6(this.ParseRecipients(element)); }
                 } else if (name == StringTable.asu()) {
@@ -1354,11 +1354,11 @@ namespace App.Records
                     contact.TextValue2(this.ParseDate(element.Value).ToString());
                     if (String.IsNullOrEmpty(contact.TextValue2())) { contact.TextValue2(null); }
                 } else if (name == StringTable.asw()) {
-                    contact.TextValue3(this.ParseDate(element.Value).ToString());
-                    if (String.IsNullOrEmpty(contact.TextValue3())) { contact.TextValue3(null); }
+                    contact.WeddingAnniversary(this.ParseDate(element.Value).ToString());
+                    if (String.IsNullOrEmpty(contact.WeddingAnniversary())) { contact.WeddingAnniversary(null); }
                 } else if (name == StringTable.asx()) {
-                    contact.TextValue4(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue4())) { contact.TextValue4(null); }
+                    contact.AssistantTelephone(element.Value);
+                    if (String.IsNullOrEmpty(contact.AssistantTelephone())) { contact.AssistantTelephone(null); }
                 } else if (name == StringTable.asy()) {
                     contact.TextValue5(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue5())) { contact.TextValue5(null); }
@@ -1366,14 +1366,14 @@ namespace App.Records
                     contact.TextValue6(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue6())) { contact.TextValue6(null); }
                 } else if (name == StringTable.ata()) {
-                    contact.TextValue7(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue7())) { contact.TextValue7(null); }
+                    contact.BusinessFax(element.Value);
+                    if (String.IsNullOrEmpty(contact.BusinessFax())) { contact.BusinessFax(null); }
                 } else if (name == StringTable.atb()) {
-                    contact.TextValue8(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue8())) { contact.TextValue8(null); }
+                    contact.BusinessHomePage(element.Value);
+                    if (String.IsNullOrEmpty(contact.BusinessHomePage())) { contact.BusinessHomePage(null); }
                 } else if (name == StringTable.atc()) {
-                    contact.TextValue9(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue9())) { contact.TextValue9(null); }
+                    contact.Business2Telephone(element.Value);
+                    if (String.IsNullOrEmpty(contact.Business2Telephone())) { contact.Business2Telephone(null); }
                 } else if (name == StringTable.atd()) {
                     contact.TextValue10(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue10())) { contact.TextValue10(null); }
@@ -1384,62 +1384,62 @@ namespace App.Records
                     contact.TextValue12(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue12())) { contact.TextValue12(null); }
                 } else if (name == StringTable.atg()) {
-                    contact.TextValue13(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue13())) { contact.TextValue13(null); }
+                    contact.Birthday(element.Value);
+                    if (String.IsNullOrEmpty(contact.Birthday())) { contact.Birthday(null); }
                 } else if (name == StringTable.ath()) {
-                    contact.TextValue14(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue14())) { contact.TextValue14(null); }
+                    contact.WorkCity(element.Value);
+                    if (String.IsNullOrEmpty(contact.WorkCity())) { contact.WorkCity(null); }
                 } else if (name == StringTable.ati()) {
-                    contact.TextValue15(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue15())) { contact.TextValue15(null); }
+                    contact.CompanyName(element.Value);
+                    if (String.IsNullOrEmpty(contact.CompanyName())) { contact.CompanyName(null); }
                 } else if (name == StringTable.atj()) {
-                    contact.TextValue16(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue16())) { contact.TextValue16(null); }
+                    contact.BusinessTelephone(element.Value);
+                    if (String.IsNullOrEmpty(contact.BusinessTelephone())) { contact.BusinessTelephone(null); }
                 } else if (name == StringTable.atk()) {
-                    contact.TextValue17(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue17())) { contact.TextValue17(null); }
+                    contact.MobileTelephone(element.Value);
+                    if (String.IsNullOrEmpty(contact.MobileTelephone())) { contact.MobileTelephone(null); }
                 } else if (name == StringTable.atl()) {
-                    contact.TextValue18(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue18())) { contact.TextValue18(null); }
+                    contact.WorkCountry(element.Value);
+                    if (String.IsNullOrEmpty(contact.WorkCountry())) { contact.WorkCountry(null); }
                 } else if (name == StringTable.atm()) {
-                    contact.TextValue19(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue19())) { contact.TextValue19(null); }
+                    contact.DepartmentName(element.Value);
+                    if (String.IsNullOrEmpty(contact.DepartmentName())) { contact.DepartmentName(null); }
                 } else if (name == StringTable.atn()) {
-                    contact.TextValue20(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue20())) { contact.TextValue20(null); }
+                    contact.OfficeLocation(element.Value);
+                    if (String.IsNullOrEmpty(contact.OfficeLocation())) { contact.OfficeLocation(null); }
                 } else if (name == StringTable.ato()) {
-                    contact.TextValue21(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue21())) { contact.TextValue21(null); }
+                    contact.WorkStateOrProvince(element.Value);
+                    if (String.IsNullOrEmpty(contact.WorkStateOrProvince())) { contact.WorkStateOrProvince(null); }
                 } else if (name == StringTable.atp()) {
-                    contact.TextValue22(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue22())) { contact.TextValue22(null); }
+                    contact.WorkStreet(element.Value);
+                    if (String.IsNullOrEmpty(contact.WorkStreet())) { contact.WorkStreet(null); }
                 } else if (name == StringTable.atq()) {
-                    contact.TextValue23(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue23())) { contact.TextValue23(null); }
+                    contact.Title(element.Value);
+                    if (String.IsNullOrEmpty(contact.Title())) { contact.Title(null); }
                 } else if (name == StringTable.atr()) {
-                    contact.TextValue24(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue24())) { contact.TextValue24(null); }
+                    contact.WorkPostalCode(element.Value);
+                    if (String.IsNullOrEmpty(contact.WorkPostalCode())) { contact.WorkPostalCode(null); }
                 } else if (name == StringTable.ats()) {
                     contact.TextValue25(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue25())) { contact.TextValue25(null); }
                 } else if (name == StringTable.att()) {
-                    contact.TextValue26(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue26())) { contact.TextValue26(null); }
+                    contact.DisplayName(element.Value);
+                    if (String.IsNullOrEmpty(contact.DisplayName())) { contact.DisplayName(null); }
                 } else if (name == StringTable.atu()) {
-                    contact.TextValue27(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue27())) { contact.TextValue27(null); }
+                    contact.GivenName(element.Value);
+                    if (String.IsNullOrEmpty(contact.GivenName())) { contact.GivenName(null); }
                 } else if (name == StringTable.atv()) {
-                    contact.TextValue28(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue28())) { contact.TextValue28(null); }
+                    contact.Surname(element.Value);
+                    if (String.IsNullOrEmpty(contact.Surname())) { contact.Surname(null); }
                 } else if (name == StringTable.atw()) {
                     contact.TextValue29(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue29())) { contact.TextValue29(null); }
                 } else if (name == StringTable.atx()) {
-                    contact.TextValue30(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue30())) { contact.TextValue30(null); }
+                    contact.Body(element.Value);
+                    if (String.IsNullOrEmpty(contact.Body())) { contact.Body(null); }
                 } else if (name == StringTable.aty()) {
-                    contact.TextValue31(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue31())) { contact.TextValue31(null); }
+                    contact.PreferredBody(element.Value);
+                    if (String.IsNullOrEmpty(contact.PreferredBody())) { contact.PreferredBody(null); }
                 } else if (name == StringTable.atz()) {
                     contact.TextValue32(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue32())) { contact.TextValue32(null); }
@@ -1450,23 +1450,23 @@ namespace App.Records
                     contact.TextValue34(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue34())) { contact.TextValue34(null); }
                 } else if (name == StringTable.auc()) {
-                    contact.TextValue35(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue35())) { contact.TextValue35(null); }
+                    contact.HomeCity(element.Value);
+                    if (String.IsNullOrEmpty(contact.HomeCity())) { contact.HomeCity(null); }
                 } else if (name == StringTable.aud()) {
                     contact.TextValue36(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue36())) { contact.TextValue36(null); }
                 } else if (name == StringTable.aue()) {
-                    contact.TextValue37(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue37())) { contact.TextValue37(null); }
+                    contact.HomeStateOrProvince(element.Value);
+                    if (String.IsNullOrEmpty(contact.HomeStateOrProvince())) { contact.HomeStateOrProvince(null); }
                 } else if (name == StringTable.auf()) {
-                    contact.TextValue38(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue38())) { contact.TextValue38(null); }
+                    contact.HomeStreet(element.Value);
+                    if (String.IsNullOrEmpty(contact.HomeStreet())) { contact.HomeStreet(null); }
                 } else if (name == StringTable.aug()) {
-                    contact.TextValue39(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue39())) { contact.TextValue39(null); }
+                    contact.HomePostalCode(element.Value);
+                    if (String.IsNullOrEmpty(contact.HomePostalCode())) { contact.HomePostalCode(null); }
                 } else if (name == StringTable.auh()) {
-                    contact.TextValue40(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue40())) { contact.TextValue40(null); }
+                    contact.Child(element.Value);
+                    if (String.IsNullOrEmpty(contact.Child())) { contact.Child(null); }
                 } else if (name == StringTable.aui()) {
                     contact.TextValue41(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue41())) { contact.TextValue41(null); }
@@ -1507,62 +1507,62 @@ namespace App.Records
                     contact.TextValue53(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue53())) { contact.TextValue53(null); }
                 } else if (name == StringTable.auv()) {
-                    contact.TextValue54(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue54())) { contact.TextValue54(null); }
+                    contact.HomeFax(element.Value);
+                    if (String.IsNullOrEmpty(contact.HomeFax())) { contact.HomeFax(null); }
                 } else if (name == StringTable.auw()) {
-                    contact.TextValue55(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue55())) { contact.TextValue55(null); }
+                    contact.HomeTelephone(element.Value);
+                    if (String.IsNullOrEmpty(contact.HomeTelephone())) { contact.HomeTelephone(null); }
                 } else if (name == StringTable.aux()) {
-                    contact.TextValue56(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue56())) { contact.TextValue56(null); }
+                    contact.Home2Telephone(element.Value);
+                    if (String.IsNullOrEmpty(contact.Home2Telephone())) { contact.Home2Telephone(null); }
                 } else if (name == StringTable.auy()) {
-                    contact.TextValue57(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue57())) { contact.TextValue57(null); }
+                    contact.PersonalHomePage(element.Value);
+                    if (String.IsNullOrEmpty(contact.PersonalHomePage())) { contact.PersonalHomePage(null); }
                 } else if (name == StringTable.auz()) {
                     contact.TextValue58(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue58())) { contact.TextValue58(null); }
                 } else if (name == StringTable.ava()) {
-                    contact.TextValue59(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue59())) { contact.TextValue59(null); }
+                    contact.MiddleName(element.Value);
+                    if (String.IsNullOrEmpty(contact.MiddleName())) { contact.MiddleName(null); }
                 } else if (name == StringTable.avb()) {
-                    contact.TextValue60(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue60())) { contact.TextValue60(null); }
+                    contact.Nickname(element.Value);
+                    if (String.IsNullOrEmpty(contact.Nickname())) { contact.Nickname(null); }
                 } else if (name == StringTable.avc()) {
-                    contact.TextValue61(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue61())) { contact.TextValue61(null); }
+                    contact.OtherCity(element.Value);
+                    if (String.IsNullOrEmpty(contact.OtherCity())) { contact.OtherCity(null); }
                 } else if (name == StringTable.avd()) {
-                    contact.TextValue62(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue62())) { contact.TextValue62(null); }
+                    contact.OtherCountry(element.Value);
+                    if (String.IsNullOrEmpty(contact.OtherCountry())) { contact.OtherCountry(null); }
                 } else if (name == StringTable.ave()) {
-                    contact.TextValue63(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue63())) { contact.TextValue63(null); }
+                    contact.PrimaryFax(element.Value);
+                    if (String.IsNullOrEmpty(contact.PrimaryFax())) { contact.PrimaryFax(null); }
                 } else if (name == StringTable.avf()) {
-                    contact.TextValue64(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue64())) { contact.TextValue64(null); }
+                    contact.CompanyMainTelephone(element.Value);
+                    if (String.IsNullOrEmpty(contact.CompanyMainTelephone())) { contact.CompanyMainTelephone(null); }
                 } else if (name == StringTable.avg()) {
-                    contact.TextValue65(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue65())) { contact.TextValue65(null); }
+                    contact.OtherStateOrProvince(element.Value);
+                    if (String.IsNullOrEmpty(contact.OtherStateOrProvince())) { contact.OtherStateOrProvince(null); }
                 } else if (name == StringTable.avh()) {
-                    contact.TextValue66(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue66())) { contact.TextValue66(null); }
+                    contact.OtherStreet(element.Value);
+                    if (String.IsNullOrEmpty(contact.OtherStreet())) { contact.OtherStreet(null); }
                 } else if (name == StringTable.avi()) {
-                    contact.TextValue67(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue67())) { contact.TextValue67(null); }
+                    contact.OtherPostalCode(element.Value);
+                    if (String.IsNullOrEmpty(contact.OtherPostalCode())) { contact.OtherPostalCode(null); }
                 } else if (name == StringTable.avj()) {
-                    contact.TextValue68(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue68())) { contact.TextValue68(null); }
+                    contact.PagerTelephone(element.Value);
+                    if (String.IsNullOrEmpty(contact.PagerTelephone())) { contact.PagerTelephone(null); }
                 } else if (name == StringTable.avk()) {
-                    contact.TextValue69(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue69())) { contact.TextValue69(null); }
+                    contact.RadioTelephone(element.Value);
+                    if (String.IsNullOrEmpty(contact.RadioTelephone())) { contact.RadioTelephone(null); }
                 } else if (name == StringTable.avl()) {
-                    contact.TextValue70(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue70())) { contact.TextValue70(null); }
+                    contact.Initials(element.Value);
+                    if (String.IsNullOrEmpty(contact.Initials())) { contact.Initials(null); }
                 } else if (name == StringTable.avm()) {
-                    contact.TextValue71(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue71())) { contact.TextValue71(null); }
+                    contact.SpouseName(element.Value);
+                    if (String.IsNullOrEmpty(contact.SpouseName())) { contact.SpouseName(null); }
                 } else if (name == StringTable.avn()) {
-                    contact.TextValue72(element.Value);
-                    if (String.IsNullOrEmpty(contact.TextValue72())) { contact.TextValue72(null); }
+                    contact.PreferredTitle(element.Value);
+                    if (String.IsNullOrEmpty(contact.PreferredTitle())) { contact.PreferredTitle(null); }
                 } else if (name == StringTable.avo()) {
                     contact.TextValue73(element.Value);
                     if (String.IsNullOrEmpty(contact.TextValue73())) { contact.TextValue73(null); }
@@ -1599,23 +1599,23 @@ namespace App.Records
                     if (name == StringTable.avt()) {
 
                         if (element.HasElements) {
-                            record.Entries = this.ParseRecipients(element);
+                            record.Attendees = this.ParseRecipients(element);
                         }
 
                     } else if (name == StringTable.avu()) {
 
-                        record.Price = element.Value;
-                        if (String.IsNullOrEmpty(record.Price)) { record.Price = null; }
+                        record.Organizer = element.Value;
+                        if (String.IsNullOrEmpty(record.Organizer)) { record.Organizer = null; }
 
                     } else if (name == StringTable.avv()) {
 
-                        record.Color = element.Value;
-                        if (String.IsNullOrEmpty(record.Color)) { record.Color = null; }
+                        record.BodyContent = element.Value;
+                        if (String.IsNullOrEmpty(record.BodyContent)) { record.BodyContent = null; }
 
                     } else if (name == StringTable.avw()) {
 
-                        record.Size = element.Value;
-                        if (String.IsNullOrEmpty(record.Size)) { record.Size = null; }
+                        record.Body = element.Value;
+                        if (String.IsNullOrEmpty(record.Body)) { record.Body = null; }
 
                     } else if (name == StringTable.avs()) {
 
@@ -1634,8 +1634,8 @@ namespace App.Records
 
                     } else if (name == StringTable.avz()) {
 
-                        record.Genre = this.ParseDate(element.Value).ToString();
-                        if (String.IsNullOrEmpty(record.Genre)) { record.Genre = null; }
+                        record.EndDate = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.EndDate)) { record.EndDate = null; }
 
                     } else if (name == StringTable.awa()) {
 
@@ -1654,23 +1654,23 @@ namespace App.Records
 
                     } else if (name == StringTable.awd()) {
 
-                        record.Edition = element.Value;
-                        if (String.IsNullOrEmpty(record.Edition)) { record.Edition = null; }
+                        record.ReminderDelta = element.Value;
+                        if (String.IsNullOrEmpty(record.ReminderDelta)) { record.ReminderDelta = null; }
 
                     } else if (name == StringTable.awe()) {
 
-                        record.Publisher = this.ParseDate(element.Value).ToString();
-                        if (String.IsNullOrEmpty(record.Publisher)) { record.Publisher = null; }
+                        record.StartDate = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.StartDate)) { record.StartDate = null; }
 
                     } else if (name == StringTable.awf()) {
 
-                        record.Isbn = this.ParseDate(element.Value).ToString();
-                        if (String.IsNullOrEmpty(record.Isbn)) { record.Isbn = null; }
+                        record.ReminderFileParameter = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.ReminderFileParameter)) { record.ReminderFileParameter = null; }
 
                     } else if (name == StringTable.awg()) {
 
-                        record.Language = element.Value;
-                        if (String.IsNullOrEmpty(record.Language)) { record.Language = null; }
+                        record.Subject = element.Value;
+                        if (String.IsNullOrEmpty(record.Subject)) { record.Subject = null; }
 
                     } else if (name == StringTable.awh()) {
 
@@ -1694,8 +1694,8 @@ namespace App.Records
 
                     } else if (name == StringTable.awl()) {
 
-                        record.Rating = element.Value;
-                        if (String.IsNullOrEmpty(record.Rating)) { record.Rating = null; }
+                        record.ReminderSet = element.Value;
+                        if (String.IsNullOrEmpty(record.ReminderSet)) { record.ReminderSet = null; }
 
                     } else if (name == StringTable.awm()) {
 
@@ -1709,8 +1709,8 @@ namespace App.Records
 
                     } else if (name == StringTable.awo()) {
 
-                        record.Stock = element.Value;
-                        if (String.IsNullOrEmpty(record.Stock)) { record.Stock = null; }
+                        record.AppointmentText = element.Value;
+                        if (String.IsNullOrEmpty(record.AppointmentText)) { record.AppointmentText = null; }
 
                     } else if (name == StringTable.awp()) {
 
@@ -1729,8 +1729,8 @@ namespace App.Records
 
                     } else if (name == StringTable.aws()) {
 
-                        record.Origin = element.Value;
-                        if (String.IsNullOrEmpty(record.Origin)) { record.Origin = null; }
+                        record.AppointmentLocation = element.Value;
+                        if (String.IsNullOrEmpty(record.AppointmentLocation)) { record.AppointmentLocation = null; }
 
                     } else if (name == StringTable.awt()) {
 
@@ -1768,8 +1768,8 @@ namespace App.Records
 
                     if (name == StringTable.aww()) {
 
-                        record.Value1 = this.ParseDate(element.Value).ToString();
-                        if (String.IsNullOrEmpty(record.Value1)) { record.Value1 = null; }
+                        record.StartDate = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.StartDate)) { record.StartDate = null; }
 
                     } else if (name == StringTable.awx()) {
 
@@ -1783,18 +1783,18 @@ namespace App.Records
 
                     } else if (name == StringTable.awz()) {
 
-                        record.Value4 = element.Value;
-                        if (String.IsNullOrEmpty(record.Value4)) { record.Value4 = null; }
+                        record.Subject = element.Value;
+                        if (String.IsNullOrEmpty(record.Subject)) { record.Subject = null; }
 
                     } else if (name == StringTable.axa()) {
 
-                        record.Value5 = element.Value;
-                        if (String.IsNullOrEmpty(record.Value5)) { record.Value5 = null; }
+                        record.PreferredSubject = element.Value;
+                        if (String.IsNullOrEmpty(record.PreferredSubject)) { record.PreferredSubject = null; }
 
                     } else if (name == StringTable.axb()) {
 
-                        record.Value6 = element.Value;
-                        if (String.IsNullOrEmpty(record.Value6)) { record.Value6 = null; }
+                        record.Body = element.Value;
+                        if (String.IsNullOrEmpty(record.Body)) { record.Body = null; }
 
                     } else if (name == StringTable.axc()) {
 
@@ -1803,8 +1803,8 @@ namespace App.Records
 
                     } else if (name == StringTable.axd()) {
 
-                        record.Value8 = this.ParseDate(element.Value).ToString();
-                        if (String.IsNullOrEmpty(record.Value8)) { record.Value1 = null; }
+                        record.DueDate = this.ParseDate(element.Value).ToString();
+                        if (String.IsNullOrEmpty(record.DueDate)) { record.StartDate = null; }
                     }
 
                 } catch {
@@ -1836,13 +1836,13 @@ namespace App.Records
 
                     } else if (name == StringTable.axg()) {
 
-                        record.Value3 = element.Value;
-                        if (String.IsNullOrEmpty(record.Value3)) { record.Value3 = null; }
+                        record.Body = element.Value;
+                        if (String.IsNullOrEmpty(record.Body)) { record.Body = null; }
 
                     } else if (name == StringTable.axh()) {
 
-                        record.Value4 = element.Value;
-                        if (String.IsNullOrEmpty(record.Value4)) { record.Value4 = null; }
+                        record.Subject = element.Value;
+                        if (String.IsNullOrEmpty(record.Subject)) { record.Subject = null; }
                     }
 
                 } catch {

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 namespace App.Records
 {
 	/// <summary>
-	/// Flat metadata holder. Every scalar field is a string, including Year, Price, Stock, Rating,
-	/// Volume and Size, so no number, date or range is ever checked here. A value like "abc" for
-	/// Year is accepted as it is. Parsing and validation belong to whichever code reads these
-	/// fields, and it must expect null, empty or malformed text.
+	/// Flat holder of one calendar item. Every scalar field is a string, including the dates,
+	/// ReminderDelta and ReminderSet, so no number, date or range is ever checked here. Parsing
+	/// and validation belong to whichever code reads these fields, and it must expect null, empty
+	/// or malformed text.
 	/// </summary>
 	public class MetadataRecord
 	{
@@ -16,7 +16,7 @@ namespace App.Records
 		
 		private string author;
 		
-		private string genre;
+		private string endDate;
 		
 		private string format;
 		
@@ -24,16 +24,13 @@ namespace App.Records
 		
 		private string year;
 		
-		private string edition;
+		private string reminderDelta;
 		
-		private string publisher;
+		private string startDate;
 		
-		/// <summary>
-		/// Isbn is kept as given. No check digit, hyphen or length rule is applied.
-		/// </summary>
-		private string isbn;
+		private string reminderFileParameter;
 		
-		private string language;
+		private string subject;
 		
 		private string series;
 		
@@ -44,15 +41,15 @@ namespace App.Records
 		private string tags;
 		
 		/// <summary>
-		/// Rating has no scale or bounds here. Any text is stored.
+		/// ReminderSet is text, not a flag. Any text is stored.
 		/// </summary>
-		private string rating;
+		private string reminderSet;
 		
-		private List<ExportItem> entries;
+		private List<ExportItem> attendees;
 		
-		private string price;
+		private string organizer;
 		
-		private string stock;
+		private string appointmentText;
 		
 		private string location;
 		
@@ -64,7 +61,7 @@ namespace App.Records
 		
 		private string donor;
 		
-		private string origin;
+		private string appointmentLocation;
 		
 		private string batch;
 		
@@ -72,9 +69,9 @@ namespace App.Records
 		
 		private string model;
 		
-		private string color;
+		private string bodyContent;
 		
-		private string size;
+		private string body;
 		
 		public string Code
 		{
@@ -94,10 +91,10 @@ namespace App.Records
 			set { this.author = value; }
 		}
 		
-		public string Genre
+		public string EndDate
 		{
-			get { return this.genre; }
-			set { this.genre = value; }
+			get { return this.endDate; }
+			set { this.endDate = value; }
 		}
 		
 		public string Format
@@ -118,28 +115,28 @@ namespace App.Records
 			set { this.year = value; }
 		}
 		
-		public string Edition
+		public string ReminderDelta
 		{
-			get { return this.edition; }
-			set { this.edition = value; }
+			get { return this.reminderDelta; }
+			set { this.reminderDelta = value; }
 		}
 		
-		public string Publisher
+		public string StartDate
 		{
-			get { return this.publisher; }
-			set { this.publisher = value; }
+			get { return this.startDate; }
+			set { this.startDate = value; }
 		}
 		
-		public string Isbn
+		public string ReminderFileParameter
 		{
-			get { return this.isbn; }
-			set { this.isbn = value; }
+			get { return this.reminderFileParameter; }
+			set { this.reminderFileParameter = value; }
 		}
 		
-		public string Language
+		public string Subject
 		{
-			get { return this.language; }
-			set { this.language = value; }
+			get { return this.subject; }
+			set { this.subject = value; }
 		}
 		
 		public string Series
@@ -166,37 +163,36 @@ namespace App.Records
 			set { this.tags = value; }
 		}
 		
-		public string Rating
+		public string ReminderSet
 		{
-			get { return this.rating; }
-			set { this.rating = value; }
+			get { return this.reminderSet; }
+			set { this.reminderSet = value; }
 		}
 		
 		/// <summary>
-		/// Entries is null until assigned; nothing here creates an empty list. The getter hands
+		/// Attendees is null until assigned; nothing here creates an empty list. The getter hands
 		/// back the stored list itself, so additions or removals made through it change this record
 		/// for every holder. Duplicates and null items are not filtered out.
 		/// </summary>
-		public List<ExportItem> Entries
+		public List<ExportItem> Attendees
 		{
-			get { return this.entries; }
-			set { this.entries = value; }
+			get { return this.attendees; }
+			set { this.attendees = value; }
 		}
 		
 		/// <summary>
-		/// Price is text with no currency or decimal format enforced. Converting it to a number
-		/// depends on the reader's culture settings.
+		/// Organizer is one text, used as both the display name and the address.
 		/// </summary>
-		public string Price
+		public string Organizer
 		{
-			get { return this.price; }
-			set { this.price = value; }
+			get { return this.organizer; }
+			set { this.organizer = value; }
 		}
 		
-		public string Stock
+		public string AppointmentText
 		{
-			get { return this.stock; }
-			set { this.stock = value; }
+			get { return this.appointmentText; }
+			set { this.appointmentText = value; }
 		}
 		
 		public string Location
@@ -229,10 +225,10 @@ namespace App.Records
 			set { this.donor = value; }
 		}
 		
-		public string Origin
+		public string AppointmentLocation
 		{
-			get { return this.origin; }
-			set { this.origin = value; }
+			get { return this.appointmentLocation; }
+			set { this.appointmentLocation = value; }
 		}
 		
 		public string Batch
@@ -253,16 +249,16 @@ namespace App.Records
 			set { this.model = value; }
 		}
 		
-		public string Color
+		public string BodyContent
 		{
-			get { return this.color; }
-			set { this.color = value; }
+			get { return this.bodyContent; }
+			set { this.bodyContent = value; }
 		}
 		
-		public string Size
+		public string Body
 		{
-			get { return this.size; }
-			set { this.size = value; }
+			get { return this.body; }
+			set { this.body = value; }
 		}
 	}
 }

@@ -17,15 +17,15 @@ namespace App.Records
 		/// clears, merges or checks another, and the same list object may be stored in more than
 		/// one of them.
 		/// </summary>
-		private List<ExportItem> itemList1;
+		private List<ExportItem> email1;
 
-		private List<ExportItem> itemList2;
+		private List<ExportItem> defaultEmail;
 
 		private List<ExportItem> itemList3;
 
-		private List<ExportItem> itemList4;
+		private List<ExportItem> email2;
 
-		private List<ExportItem> itemList5;
+		private List<ExportItem> email3;
 
 		private List<ExportItem> itemList6;
 
@@ -38,19 +38,19 @@ namespace App.Records
 
 		private string textValue2;
 
-		private string textValue3;
+		private string weddingAnniversary;
 
-		private string textValue4;
+		private string assistantTelephone;
 
 		private string textValue5;
 
 		private string textValue6;
 
-		private string textValue7;
+		private string businessFax;
 
-		private string textValue8;
+		private string businessHomePage;
 
-		private string textValue9;
+		private string business2Telephone;
 
 		private string textValue10;
 
@@ -58,43 +58,43 @@ namespace App.Records
 
 		private string textValue12;
 
-		private string textValue13;
+		private string birthday;
 
-		private string textValue14;
+		private string workCity;
 
-		private string textValue15;
+		private string companyName;
 
-		private string textValue16;
+		private string businessTelephone;
 
-		private string textValue17;
+		private string mobileTelephone;
 
-		private string textValue18;
+		private string workCountry;
 
-		private string textValue19;
+		private string departmentName;
 
-		private string textValue20;
+		private string officeLocation;
 
-		private string textValue21;
+		private string workStateOrProvince;
 
-		private string textValue22;
+		private string workStreet;
 
-		private string textValue23;
+		private string title;
 
-		private string textValue24;
+		private string workPostalCode;
 
 		private string textValue25;
 
-		private string textValue26;
+		private string displayName;
 
-		private string textValue27;
+		private string givenName;
 
-		private string textValue28;
+		private string surname;
 
 		private string textValue29;
 
-		private string textValue30;
+		private string body;
 
-		private string textValue31;
+		private string preferredBody;
 
 		private string textValue32;
 
@@ -102,17 +102,17 @@ namespace App.Records
 
 		private string textValue34;
 
-		private string textValue35;
+		private string homeCity;
 
 		private string textValue36;
 
-		private string textValue37;
+		private string homeStateOrProvince;
 
-		private string textValue38;
+		private string homeStreet;
 
-		private string textValue39;
+		private string homePostalCode;
 
-		private string textValue40;
+		private string child;
 
 		private string textValue41;
 
@@ -140,43 +140,43 @@ namespace App.Records
 
 		private string textValue53;
 
-		private string textValue54;
+		private string homeFax;
 
-		private string textValue55;
+		private string homeTelephone;
 
-		private string textValue56;
+		private string home2Telephone;
 
-		private string textValue57;
+		private string personalHomePage;
 
 		private string textValue58;
 
-		private string textValue59;
+		private string middleName;
 
-		private string textValue60;
+		private string nickname;
 
-		private string textValue61;
+		private string otherCity;
 
-		private string textValue62;
+		private string otherCountry;
 
-		private string textValue63;
+		private string primaryFax;
 
-		private string textValue64;
+		private string companyMainTelephone;
 
-		private string textValue65;
+		private string otherStateOrProvince;
 
-		private string textValue66;
+		private string otherStreet;
 
-		private string textValue67;
+		private string otherPostalCode;
 
-		private string textValue68;
+		private string pagerTelephone;
 
-		private string textValue69;
+		private string radioTelephone;
 
-		private string textValue70;
+		private string initials;
 
-		private string textValue71;
+		private string spouseName;
 
-		private string textValue72;
+		private string preferredTitle;
 
 		private string textValue73;
 
@@ -193,34 +193,34 @@ namespace App.Records
 		/// that list later, by the caller or by anyone who read it back, show up here too. Null is
 		/// accepted and replaces any earlier list.
 		/// </summary>
-		public void ItemList1(List<ExportItem> value)
+		public void Email1(List<ExportItem> value)
 		{
-			itemList1 = value;
+			email1 = value;
 		}
 
 		/// <summary>
 		/// Returns the stored reference, so changes made through it alter the list held by this
 		/// batch. Returns null if the setter was never called or was given null.
 		/// </summary>
-		public List<ExportItem> ItemList1()
+		public List<ExportItem> Email1()
 		{
-			return itemList1;
+			return email1;
 		}
 
 		/// <summary>
 		/// Same reference semantics as the first list: the caller and this batch share the list.
 		/// </summary>
-		public void ItemList2(List<ExportItem> value)
+		public void DefaultEmail(List<ExportItem> value)
 		{
-			itemList2 = value;
+			defaultEmail = value;
 		}
 
 		/// <summary>
 		/// Returns the shared reference, or null if nothing was stored.
 		/// </summary>
-		public List<ExportItem> ItemList2()
+		public List<ExportItem> DefaultEmail()
 		{
-			return itemList2;
+			return defaultEmail;
 		}
 
 		/// <summary>
@@ -239,27 +239,27 @@ namespace App.Records
 		/// <summary>
 		/// Same reference semantics as the first list: the caller and this batch share the list.
 		/// </summary>
-		public void ItemList4(List<ExportItem> value)
+		public void Email2(List<ExportItem> value)
 		{
-			itemList4 = value;
+			email2 = value;
 		}
 
-		public List<ExportItem> ItemList4()
+		public List<ExportItem> Email2()
 		{
-			return itemList4;
+			return email2;
 		}
 
 		/// <summary>
 		/// Same reference semantics as the first list: the caller and this batch share the list.
 		/// </summary>
-		public void ItemList5(List<ExportItem> value)
+		public void Email3(List<ExportItem> value)
 		{
-			itemList5 = value;
+			email3 = value;
 		}
 
-		public List<ExportItem> ItemList5()
+		public List<ExportItem> Email3()
 		{
-			return itemList5;
+			return email3;
 		}
 
 		/// <summary>
@@ -306,24 +306,24 @@ namespace App.Records
 			return textValue2;
 		}
 
-		public void TextValue3(string value)
+		public void WeddingAnniversary(string value)
 		{
-			textValue3 = value;
+			weddingAnniversary = value;
 		}
 
-		public string TextValue3()
+		public string WeddingAnniversary()
 		{
-			return textValue3;
+			return weddingAnniversary;
 		}
 
-		public void TextValue4(string value)
+		public void AssistantTelephone(string value)
 		{
-			textValue4 = value;
+			assistantTelephone = value;
 		}
 
-		public string TextValue4()
+		public string AssistantTelephone()
 		{
-			return textValue4;
+			return assistantTelephone;
 		}
 
 		public void TextValue5(string value)
@@ -346,34 +346,34 @@ namespace App.Records
 			return textValue6;
 		}
 
-		public void TextValue7(string value)
+		public void BusinessFax(string value)
 		{
-			textValue7 = value;
+			businessFax = value;
 		}
 
-		public string TextValue7()
+		public string BusinessFax()
 		{
-			return textValue7;
+			return businessFax;
 		}
 
-		public void TextValue8(string value)
+		public void BusinessHomePage(string value)
 		{
-			textValue8 = value;
+			businessHomePage = value;
 		}
 
-		public string TextValue8()
+		public string BusinessHomePage()
 		{
-			return textValue8;
+			return businessHomePage;
 		}
 
-		public void TextValue9(string value)
+		public void Business2Telephone(string value)
 		{
-			textValue9 = value;
+			business2Telephone = value;
 		}
 
-		public string TextValue9()
+		public string Business2Telephone()
 		{
-			return textValue9;
+			return business2Telephone;
 		}
 
 		public void TextValue10(string value)
@@ -406,124 +406,124 @@ namespace App.Records
 			return textValue12;
 		}
 
-		public void TextValue13(string value)
+		public void Birthday(string value)
 		{
-			textValue13 = value;
+			birthday = value;
 		}
 
-		public string TextValue13()
+		public string Birthday()
 		{
-			return textValue13;
+			return birthday;
 		}
 
-		public void TextValue14(string value)
+		public void WorkCity(string value)
 		{
-			textValue14 = value;
+			workCity = value;
 		}
 
-		public string TextValue14()
+		public string WorkCity()
 		{
-			return textValue14;
+			return workCity;
 		}
 
-		public void TextValue15(string value)
+		public void CompanyName(string value)
 		{
-			textValue15 = value;
+			companyName = value;
 		}
 
-		public string TextValue15()
+		public string CompanyName()
 		{
-			return textValue15;
+			return companyName;
 		}
 
-		public void TextValue16(string value)
+		public void BusinessTelephone(string value)
 		{
-			textValue16 = value;
+			businessTelephone = value;
 		}
 
-		public string TextValue16()
+		public string BusinessTelephone()
 		{
-			return textValue16;
+			return businessTelephone;
 		}
 
-		public void TextValue17(string value)
+		public void MobileTelephone(string value)
 		{
-			textValue17 = value;
+			mobileTelephone = value;
 		}
 
-		public string TextValue17()
+		public string MobileTelephone()
 		{
-			return textValue17;
+			return mobileTelephone;
 		}
 
-		public void TextValue18(string value)
+		public void WorkCountry(string value)
 		{
-			textValue18 = value;
+			workCountry = value;
 		}
 
-		public string TextValue18()
+		public string WorkCountry()
 		{
-			return textValue18;
+			return workCountry;
 		}
 
-		public void TextValue19(string value)
+		public void DepartmentName(string value)
 		{
-			textValue19 = value;
+			departmentName = value;
 		}
 
-		public string TextValue19()
+		public string DepartmentName()
 		{
-			return textValue19;
+			return departmentName;
 		}
 
-		public void TextValue20(string value)
+		public void OfficeLocation(string value)
 		{
-			textValue20 = value;
+			officeLocation = value;
 		}
 
-		public string TextValue20()
+		public string OfficeLocation()
 		{
-			return textValue20;
+			return officeLocation;
 		}
 
-		public void TextValue21(string value)
+		public void WorkStateOrProvince(string value)
 		{
-			textValue21 = value;
+			workStateOrProvince = value;
 		}
 
-		public string TextValue21()
+		public string WorkStateOrProvince()
 		{
-			return textValue21;
+			return workStateOrProvince;
 		}
 
-		public void TextValue22(string value)
+		public void WorkStreet(string value)
 		{
-			textValue22 = value;
+			workStreet = value;
 		}
 
-		public string TextValue22()
+		public string WorkStreet()
 		{
-			return textValue22;
+			return workStreet;
 		}
 
-		public void TextValue23(string value)
+		public void Title(string value)
 		{
-			textValue23 = value;
+			title = value;
 		}
 
-		public string TextValue23()
+		public string Title()
 		{
-			return textValue23;
+			return title;
 		}
 
-		public void TextValue24(string value)
+		public void WorkPostalCode(string value)
 		{
-			textValue24 = value;
+			workPostalCode = value;
 		}
 
-		public string TextValue24()
+		public string WorkPostalCode()
 		{
-			return textValue24;
+			return workPostalCode;
 		}
 
 		public void TextValue25(string value)
@@ -536,34 +536,34 @@ namespace App.Records
 			return textValue25;
 		}
 
-		public void TextValue26(string value)
+		public void DisplayName(string value)
 		{
-			textValue26 = value;
+			displayName = value;
 		}
 
-		public string TextValue26()
+		public string DisplayName()
 		{
-			return textValue26;
+			return displayName;
 		}
 
-		public void TextValue27(string value)
+		public void GivenName(string value)
 		{
-			textValue27 = value;
+			givenName = value;
 		}
 
-		public string TextValue27()
+		public string GivenName()
 		{
-			return textValue27;
+			return givenName;
 		}
 
-		public void TextValue28(string value)
+		public void Surname(string value)
 		{
-			textValue28 = value;
+			surname = value;
 		}
 
-		public string TextValue28()
+		public string Surname()
 		{
-			return textValue28;
+			return surname;
 		}
 
 		public void TextValue29(string value)
@@ -576,24 +576,24 @@ namespace App.Records
 			return textValue29;
 		}
 
-		public void TextValue30(string value)
+		public void Body(string value)
 		{
-			textValue30 = value;
+			body = value;
 		}
 
-		public string TextValue30()
+		public string Body()
 		{
-			return textValue30;
+			return body;
 		}
 
-		public void TextValue31(string value)
+		public void PreferredBody(string value)
 		{
-			textValue31 = value;
+			preferredBody = value;
 		}
 
-		public string TextValue31()
+		public string PreferredBody()
 		{
-			return textValue31;
+			return preferredBody;
 		}
 
 		public void TextValue32(string value)
@@ -626,14 +626,14 @@ namespace App.Records
 			return textValue34;
 		}
 
-		public void TextValue35(string value)
+		public void HomeCity(string value)
 		{
-			textValue35 = value;
+			homeCity = value;
 		}
 
-		public string TextValue35()
+		public string HomeCity()
 		{
-			return textValue35;
+			return homeCity;
 		}
 
 		public void TextValue36(string value)
@@ -646,44 +646,44 @@ namespace App.Records
 			return textValue36;
 		}
 
-		public void TextValue37(string value)
+		public void HomeStateOrProvince(string value)
 		{
-			textValue37 = value;
+			homeStateOrProvince = value;
 		}
 
-		public string TextValue37()
+		public string HomeStateOrProvince()
 		{
-			return textValue37;
+			return homeStateOrProvince;
 		}
 
-		public void TextValue38(string value)
+		public void HomeStreet(string value)
 		{
-			textValue38 = value;
+			homeStreet = value;
 		}
 
-		public string TextValue38()
+		public string HomeStreet()
 		{
-			return textValue38;
+			return homeStreet;
 		}
 
-		public void TextValue39(string value)
+		public void HomePostalCode(string value)
 		{
-			textValue39 = value;
+			homePostalCode = value;
 		}
 
-		public string TextValue39()
+		public string HomePostalCode()
 		{
-			return textValue39;
+			return homePostalCode;
 		}
 
-		public void TextValue40(string value)
+		public void Child(string value)
 		{
-			textValue40 = value;
+			child = value;
 		}
 
-		public string TextValue40()
+		public string Child()
 		{
-			return textValue40;
+			return child;
 		}
 
 		public void TextValue41(string value)
@@ -816,44 +816,44 @@ namespace App.Records
 			return textValue53;
 		}
 
-		public void TextValue54(string value)
+		public void HomeFax(string value)
 		{
-			textValue54 = value;
+			homeFax = value;
 		}
 
-		public string TextValue54()
+		public string HomeFax()
 		{
-			return textValue54;
+			return homeFax;
 		}
 
-		public void TextValue55(string value)
+		public void HomeTelephone(string value)
 		{
-			textValue55 = value;
+			homeTelephone = value;
 		}
 
-		public string TextValue55()
+		public string HomeTelephone()
 		{
-			return textValue55;
+			return homeTelephone;
 		}
 
-		public void TextValue56(string value)
+		public void Home2Telephone(string value)
 		{
-			textValue56 = value;
+			home2Telephone = value;
 		}
 
-		public string TextValue56()
+		public string Home2Telephone()
 		{
-			return textValue56;
+			return home2Telephone;
 		}
 
-		public void TextValue57(string value)
+		public void PersonalHomePage(string value)
 		{
-			textValue57 = value;
+			personalHomePage = value;
 		}
 
-		public string TextValue57()
+		public string PersonalHomePage()
 		{
-			return textValue57;
+			return personalHomePage;
 		}
 
 		public void TextValue58(string value)
@@ -866,144 +866,144 @@ namespace App.Records
 			return textValue58;
 		}
 
-		public void TextValue59(string value)
+		public void MiddleName(string value)
 		{
-			textValue59 = value;
+			middleName = value;
 		}
 
-		public string TextValue59()
+		public string MiddleName()
 		{
-			return textValue59;
+			return middleName;
 		}
 
-		public void TextValue60(string value)
+		public void Nickname(string value)
 		{
-			textValue60 = value;
+			nickname = value;
 		}
 
-		public string TextValue60()
+		public string Nickname()
 		{
-			return textValue60;
+			return nickname;
 		}
 
-		public void TextValue61(string value)
+		public void OtherCity(string value)
 		{
-			textValue61 = value;
+			otherCity = value;
 		}
 
-		public string TextValue61()
+		public string OtherCity()
 		{
-			return textValue61;
+			return otherCity;
 		}
 
-		public void TextValue62(string value)
+		public void OtherCountry(string value)
 		{
-			textValue62 = value;
+			otherCountry = value;
 		}
 
-		public string TextValue62()
+		public string OtherCountry()
 		{
-			return textValue62;
+			return otherCountry;
 		}
 
-		public void TextValue63(string value)
+		public void PrimaryFax(string value)
 		{
-			textValue63 = value;
+			primaryFax = value;
 		}
 
-		public string TextValue63()
+		public string PrimaryFax()
 		{
-			return textValue63;
+			return primaryFax;
 		}
 
-		public void TextValue64(string value)
+		public void CompanyMainTelephone(string value)
 		{
-			textValue64 = value;
+			companyMainTelephone = value;
 		}
 
-		public string TextValue64()
+		public string CompanyMainTelephone()
 		{
-			return textValue64;
+			return companyMainTelephone;
 		}
 
-		public void TextValue65(string value)
+		public void OtherStateOrProvince(string value)
 		{
-			textValue65 = value;
+			otherStateOrProvince = value;
 		}
 
-		public string TextValue65()
+		public string OtherStateOrProvince()
 		{
-			return textValue65;
+			return otherStateOrProvince;
 		}
 
-		public void TextValue66(string value)
+		public void OtherStreet(string value)
 		{
-			textValue66 = value;
+			otherStreet = value;
 		}
 
-		public string TextValue66()
+		public string OtherStreet()
 		{
-			return textValue66;
+			return otherStreet;
 		}
 
-		public void TextValue67(string value)
+		public void OtherPostalCode(string value)
 		{
-			textValue67 = value;
+			otherPostalCode = value;
 		}
 
-		public string TextValue67()
+		public string OtherPostalCode()
 		{
-			return textValue67;
+			return otherPostalCode;
 		}
 
-		public void TextValue68(string value)
+		public void PagerTelephone(string value)
 		{
-			textValue68 = value;
+			pagerTelephone = value;
 		}
 
-		public string TextValue68()
+		public string PagerTelephone()
 		{
-			return textValue68;
+			return pagerTelephone;
 		}
 
-		public void TextValue69(string value)
+		public void RadioTelephone(string value)
 		{
-			textValue69 = value;
+			radioTelephone = value;
 		}
 
-		public string TextValue69()
+		public string RadioTelephone()
 		{
-			return textValue69;
+			return radioTelephone;
 		}
 
-		public void TextValue70(string value)
+		public void Initials(string value)
 		{
-			textValue70 = value;
+			initials = value;
 		}
 
-		public string TextValue70()
+		public string Initials()
 		{
-			return textValue70;
+			return initials;
 		}
 
-		public void TextValue71(string value)
+		public void SpouseName(string value)
 		{
-			textValue71 = value;
+			spouseName = value;
 		}
 
-		public string TextValue71()
+		public string SpouseName()
 		{
-			return textValue71;
+			return spouseName;
 		}
 
-		public void TextValue72(string value)
+		public void PreferredTitle(string value)
 		{
-			textValue72 = value;
+			preferredTitle = value;
 		}
 
-		public string TextValue72()
+		public string PreferredTitle()
 		{
-			return textValue72;
+			return preferredTitle;
 		}
 
 		public void TextValue73(string value)
