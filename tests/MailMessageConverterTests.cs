@@ -31,8 +31,8 @@ namespace BelriVex.Tests
         private static ExportItem Recipient(string displayName, string address)
         {
             ExportItem recipient = new ExportItem();
-            recipient.vb(displayName);
-            recipient.vd(address);
+            recipient.SetDisplayName(displayName);
+            recipient.SetAddress(address);
             return recipient;
         }
 
@@ -111,10 +111,10 @@ namespace BelriVex.Tests
             List<XmlAttributeData> attributes = this.converter.ParseAttributes(element);
 
             Assert.Equal(2, attributes.Count);
-            Assert.Equal("name", attributes[0].uw());
-            Assert.Equal("report.pdf", attributes[0].ux());
-            Assert.Equal("alias", attributes[1].uw());
-            Assert.Equal("files/report", attributes[1].ux());
+            Assert.Equal("name", attributes[0].GetName());
+            Assert.Equal("report.pdf", attributes[0].GetValue());
+            Assert.Equal("alias", attributes[1].GetName());
+            Assert.Equal("files/report", attributes[1].GetValue());
         }
 
         private List<ZipFileEntry> OpenArchive()

@@ -3,9 +3,8 @@ using System.Collections.Generic;
 namespace App.Records
 {
 	/// <summary>
-	/// One attachment of a message. Getters are named by the value's position (attributes, path,
-	/// name) and setters by counting the setters of their parameter type, so the path stored with
-	/// vh(string) is read with vi() and the name stored with vi(string) is read with vj().
+	/// One attachment of a message: its XML attributes, and the path and name of its extracted
+	/// file.
 	/// </summary>
 	public class AttachmentData
 	{
@@ -15,32 +14,32 @@ namespace App.Records
 
 		private string name;
 
-		public void vh(List<XmlAttributeData> value)
+		public void SetAttributes(List<XmlAttributeData> value)
 		{
 			this.attributes = value;
 		}
 
-		public List<XmlAttributeData> vh()
+		public List<XmlAttributeData> GetAttributes()
 		{
 			return this.attributes;
 		}
 
-		public void vh(string value)
+		public void SetPath(string value)
 		{
 			this.path = value;
 		}
 
-		public string vi()
+		public string GetPath()
 		{
 			return this.path;
 		}
 
-		public void vi(string value)
+		public void SetName(string value)
 		{
 			this.name = value;
 		}
 
-		public string vj()
+		public string GetName()
 		{
 			return this.name;
 		}

@@ -1,7 +1,7 @@
 namespace App.Records
 {
 	/// <summary>
-	/// One recipient as ParseRecipients reads it. vb holds the display name and vd the address.
+	/// One recipient as ParseRecipients reads it: a display name, a reference and an address.
 	/// </summary>
 	public class ExportItem
 	{
@@ -11,12 +11,12 @@ namespace App.Records
 
 		private string address;
 
-		public void vb(string value)
+		public void SetDisplayName(string value)
 		{
 			this.displayName = value;
 		}
 
-		public string vb()
+		public string GetDisplayName()
 		{
 			return this.displayName;
 		}
@@ -26,12 +26,12 @@ namespace App.Records
 			this.reference = value;
 		}
 
-		public void vd(string value)
+		public void SetAddress(string value)
 		{
 			this.address = value;
 		}
 
-		public string vd()
+		public string GetAddress()
 		{
 			return this.address;
 		}

@@ -4,7 +4,7 @@ namespace App.Records
 {
 	/// <summary>
 	/// One parsed archive entry: its kind, its message data and the contact, calendar, task and
-	/// note records. Every uo overload stores, the other members read. A new envelope has no kind
+	/// note records. The Set methods store, the other members read. A new envelope has no kind
 	/// and no data.
 	/// </summary>
 	public class ItemEnvelope
@@ -26,22 +26,22 @@ namespace App.Records
 			get { return this.type; }
 		}
 
-		public void uo(string value)
+		public void SetType(string value)
 		{
 			this.type = value;
 		}
 
-		public void uo(MessageData value)
+		public void SetMessage(MessageData value)
 		{
 			this.message = value;
 		}
 
-		public MessageData up()
+		public MessageData GetMessage()
 		{
 			return this.message;
 		}
 
-		public void uo(List<RecordBatch> value)
+		public void SetContacts(List<RecordBatch> value)
 		{
 			this.contacts = value;
 		}
@@ -51,7 +51,7 @@ namespace App.Records
 			return this.contacts;
 		}
 
-		public void uo(List<MetadataRecord> value)
+		public void SetCalendars(List<MetadataRecord> value)
 		{
 			this.calendars = value;
 		}
@@ -61,7 +61,7 @@ namespace App.Records
 			return this.calendars;
 		}
 
-		public void uo(List<TextRecord2> value)
+		public void SetTasks(List<TextRecord2> value)
 		{
 			this.tasks = value;
 		}
@@ -71,7 +71,7 @@ namespace App.Records
 			return this.tasks;
 		}
 
-		public void uo(List<ShortRecord> value)
+		public void SetNotes(List<ShortRecord> value)
 		{
 			this.notes = value;
 		}

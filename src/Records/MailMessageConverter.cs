@@ -260,7 +260,7 @@ namespace App.Records
 
                                 // Every attendee is added as a required recipient. The recipient
                                 // list keeps no distinction between required and optional.
-                                attendees.AppointmentRecipients.Add(attendee.vd(), attendee.vb(), Aspose.Email.Mapi.MapiRecipientType.MAPI_TO);
+                                attendees.AppointmentRecipients.Add(attendee.GetAddress(), attendee.GetDisplayName(), Aspose.Email.Mapi.MapiRecipientType.MAPI_TO);
                             }
 
                             calendar.Attendees = attendees;
@@ -673,28 +673,27 @@ namespace App.Records
             return(contact);
         }
         
-        string WriteMessageFile(string path, List<ExportItem> recipientsA, List<ExportItem> recipientsB, List<ExportItem> recipientsC, List<ExportItem> recipientsD, String date, String subject) {
+        string WriteMessageFile(string path, List<ExportItem> fromRecipients, List<ExportItem> toRecipients, List<ExportItem> ccRecipients, List<ExportItem> bccRecipients, String date, String subject) {
         
             try {
             
-                // Recipient groups are written in a fixed order, A to D, each opened by its own
-                // empty TextBody. The order of the section calls must stay as it is.
+                // Each recipient group, From, To, Cc and Bcc, is opened by its own empty TextBody.
                 MessageDocument document = new MessageDocument();
-                MessageSection section = document.vn();
+                MessageSection section = document.GetSection();
                 
-                section.wa(new TextBody());
+                section.SetFrom(new TextBody());
                 
-                if (recipientsA != null) {
+                if (fromRecipients != null) {
                 
                     try {
                     
-                        foreach (ExportItem recipient in recipientsA) {
+                        foreach (ExportItem recipient in fromRecipients) {
                         
                             if (recipient != null) {
                             
                                 // A recipient that cannot be read is skipped alone.
                                 try {
-                                    section.wr().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                    section.GetFrom().Add(new Recipient(recipient.GetDisplayName(), recipient.GetAddress()));
                                 } catch {
                                 }
                             }
@@ -703,19 +702,19 @@ namespace App.Records
                     }
                 }
 
-                section.vx(new TextBody());
+                section.SetTo(new TextBody());
                 
-                if (recipientsB != null) {
+                if (toRecipients != null) {
                 
                     try {
 
-                        foreach (ExportItem recipient in recipientsB) {
+                        foreach (ExportItem recipient in toRecipients) {
                         
                             if (recipient != null) {
                             
                                 // A recipient that cannot be read is skipped alone.
                                 try {
-                                    section.wo().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                    section.GetTo().Add(new Recipient(recipient.GetDisplayName(), recipient.GetAddress()));
                                 } catch {
                                 }
                             }
@@ -724,19 +723,19 @@ namespace App.Records
                     }
                 }
                 
-                section.vz(new TextBody());
+                section.SetCc(new TextBody());
                 
-                if (recipientsC != null) {
+                if (ccRecipients != null) {
                 
                     try {
 
-                        foreach (ExportItem recipient in recipientsC) {
+                        foreach (ExportItem recipient in ccRecipients) {
                         
                             if (recipient != null) {
                             
                                 // A recipient that cannot be read is skipped alone.
                                 try {
-                                    section.wq().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                    section.GetCc().Add(new Recipient(recipient.GetDisplayName(), recipient.GetAddress()));
                                 } catch {
                                 }
                             }
@@ -745,19 +744,19 @@ namespace App.Records
                     }
                 }
                 
-                section.vy(new TextBody());
+                section.SetBcc(new TextBody());
                 
-                if (recipientsD != null) {
+                if (bccRecipients != null) {
                 
                     try {
                         
-                        foreach (ExportItem recipient in recipientsD) {
+                        foreach (ExportItem recipient in bccRecipients) {
                         
                             if (recipient != null) {
                             
                                 // A recipient that cannot be read is skipped alone.
                                 try {
-                                    section.wp().yv(new Recipient(recipient.vb(), recipient.vd()));
+                                    section.GetBcc().Add(new Recipient(recipient.GetDisplayName(), recipient.GetAddress()));
                                 } catch {
                                 }
                             }
@@ -775,7 +774,7 @@ namespace App.Records
                         try {
                             // DateTime.Parse uses the current culture, so the same text can give a
                             // different date, or fail, on another machine.
-                            section.vx(DateTime.Parse(date));
+                            section.SetDate(DateTime.Parse(date));
                         } catch {
                         }
                     }
@@ -783,12 +782,12 @@ namespace App.Records
                 
                 if (subject != null) {
                 
-                    section.wj(subject);
+                    section.SetSubject(subject);
                 }
 
                 // Failures anywhere above are swallowed, and the path is returned even if no file
                 // was written.
-                document.vo(path);
+                document.Save(path);
 
             } catch {
             }
@@ -862,35 +861,35 @@ namespace App.Records
             // would overwrite an earlier file.
             String messageFile = this.CombinePath(this.BasePath, this.NewUniqueId() + StringTable.aqr());
 
-            // The date is filled in from the first of to(), tp() and tn() that is not null, in
-            // that order.
-            if (item.up().to() == null) {
-                item.up().th(item.up().tp());
+            // The date is filled in from the first of the date and the first and second fallback
+            // dates that is not null, in that order.
+            if (item.GetMessage().GetDate() == null) {
+                item.GetMessage().SetDate(item.GetMessage().GetFirstFallbackDate());
             }
             
-            if (item.up().to() == null) {
-                item.up().th(item.up().tn());
+            if (item.GetMessage().GetDate() == null) {
+                item.GetMessage().SetDate(item.GetMessage().GetSecondFallbackDate());
             }
 
             // The message is first written in MessageDocument form and then read back by Aspose.
             // This is how recipients, date and subject reach the MailMessage.
-            this.WriteMessageFile(messageFile, item.up().td(), item.up().te(), item.up().tg(), item.up().tf(), item.up().to(), item.up().tv());
+            this.WriteMessageFile(messageFile, item.GetMessage().GetFrom(), item.GetMessage().GetTo(), item.GetMessage().GetCc(), item.GetMessage().GetBcc(), item.GetMessage().GetDate(), item.GetMessage().GetSubject());
 
             // Load is outside any try, so a missing or unreadable message file throws to the
             // caller.
             Aspose.Email.MailMessage mail = Aspose.Email.MailMessage.Load(messageFile); 
            
-            if ((item.up().tc() != null) && (item.up().tc().Count > 0)) {
+            if ((item.GetMessage().GetAttachments() != null) && (item.GetMessage().GetAttachments().Count > 0)) {
 
-                foreach (AttachmentData attachment in item.up().tc()) {
+                foreach (AttachmentData attachment in item.GetMessage().GetAttachments()) {
 
                     try {
 
                         // Only attachments whose path exists are added. Those that ExtractEntry
                         // could not extract are skipped without error.
-                        if (File.Exists(attachment.vi())) {
+                        if (File.Exists(attachment.GetPath())) {
                         
-                            mail.Attachments.Add(new Aspose.Email.Attachment(attachment.vi(), attachment.vj()));
+                            mail.Attachments.Add(new Aspose.Email.Attachment(attachment.GetPath(), attachment.GetName()));
                         }
 
                     } catch {
@@ -898,21 +897,21 @@ namespace App.Records
                 }
             }
          
-            // When tx() equals StringTable.alg() the HTML body is used. Otherwise the plain body
-            // from tk() is set.
-            if (item.up().tx() == StringTable.alg()) {
+            // When the HTML body flag equals StringTable.alg() the HTML body is used. Otherwise the
+            // plain body is set.
+            if (item.GetMessage().GetHtmlBodyFlag() == StringTable.alg()) {
             
-                mail.HtmlBody = this.RestoreText(item.up().tm());
+                mail.HtmlBody = this.RestoreText(item.GetMessage().GetHtmlBody());
             
             } else {
 
-                if (item.up().tz() == StringTable.alg()) {
+                if (item.GetMessage().GetPlainBodyFlag() == StringTable.alg()) {
                 
-                    mail.Body = this.RestoreText(item.up().tk());
+                    mail.Body = this.RestoreText(item.GetMessage().GetBody());
                      
                 } else {
                 
-                    mail.Body = this.RestoreText(item.up().tk());
+                    mail.Body = this.RestoreText(item.GetMessage().GetBody());
                 }
             }
             
@@ -1033,7 +1032,7 @@ namespace App.Records
                     List<XmlAttributeData> attributes = this.ParseAttributes(element); 
 
                     AttachmentData attachment = new AttachmentData();
-                    attachment.vh(attributes);
+                    attachment.SetAttributes(attributes);
                     attachments.Add(attachment);
                 }
             }
@@ -1049,7 +1048,7 @@ namespace App.Records
 
                 XmlAttributeData data = new XmlAttributeData();
                 // The local name is used, so any namespace prefix on the attribute is dropped.
-                data.uw(attribute.Name.LocalName);
+                data.SetName(attribute.Name.LocalName);
 
                 String value = attribute.Value;
                 // Two different tokens both become StringTable.akg(), so the value keeps only one
@@ -1057,7 +1056,7 @@ namespace App.Records
                 value = value.Replace(StringTable.aqv(), StringTable.akg());
                 value = value.Replace(StringTable.aqw(), StringTable.akg());
                 
-                data.ux(value);
+                data.SetValue(value);
 
                 attributes.Add(data);
             }
@@ -1084,17 +1083,17 @@ namespace App.Records
                     
                     foreach (XmlAttributeData attribute in attributes) {
 
-                        if (attribute.uw() == StringTable.aqy()) {
+                        if (attribute.GetName() == StringTable.aqy()) {
                         
-                            recipient.vc(attribute.ux());
+                            recipient.vc(attribute.GetValue());
                         
-                        } else if (attribute.uw() == StringTable.aqz()) {
+                        } else if (attribute.GetName() == StringTable.aqz()) {
                         
-                            recipient.vd(attribute.ux());
+                            recipient.SetAddress(attribute.GetValue());
                         
-                        } else if (attribute.uw() == StringTable.ara()) {
+                        } else if (attribute.GetName() == StringTable.ara()) {
                         
-                            recipient.vb(attribute.ux());
+                            recipient.SetDisplayName(attribute.GetValue());
                         }
                     }
                     
@@ -1108,17 +1107,17 @@ namespace App.Records
                     
                     foreach (XmlAttributeData attribute in attributes) {
                     
-                        if (attribute.uw() == StringTable.aqy()) {
+                        if (attribute.GetName() == StringTable.aqy()) {
                         
-                            recipient.vc(attribute.ux());
+                            recipient.vc(attribute.GetValue());
                         
-                        } else if (attribute.uw() == StringTable.aqz()) {
+                        } else if (attribute.GetName() == StringTable.aqz()) {
                         
-                            recipient.vd(attribute.ux());
+                            recipient.SetAddress(attribute.GetValue());
                         
-                        } else if (attribute.uw() == StringTable.ara()) {
+                        } else if (attribute.GetName() == StringTable.ara()) {
                         
-                            recipient.vb(attribute.ux());
+                            recipient.SetDisplayName(attribute.GetValue());
                         }
                     }
 
@@ -1132,17 +1131,17 @@ namespace App.Records
                     
                     foreach (XmlAttributeData attribute in attributes) {
                     
-                        if (attribute.uw() == StringTable.ard()) {
+                        if (attribute.GetName() == StringTable.ard()) {
                         
-                            recipient.vc(attribute.ux());
+                            recipient.vc(attribute.GetValue());
                         
-                        } else if (attribute.uw() == StringTable.are()) {
+                        } else if (attribute.GetName() == StringTable.are()) {
                         
-                            recipient.vd(attribute.ux());
+                            recipient.SetAddress(attribute.GetValue());
                         
-                        } else if (attribute.uw() == StringTable.arf()) {
+                        } else if (attribute.GetName() == StringTable.arf()) {
                         
-                            recipient.vb(attribute.ux());
+                            recipient.SetDisplayName(attribute.GetValue());
                         }
                     }
 
@@ -1167,17 +1166,17 @@ namespace App.Records
                 if (name == StringTable.arg()) {
 
                     if (element.HasElements) {
-                        data.tc(this.ParseAttachments(element));
+                        data.SetAttachments(this.ParseAttachments(element));
                     }
 
                 } else if (name == StringTable.arh()) {
 
-                    data.td(element.Value);
+                    data.SetBody(element.Value);
 
                 } else if (name == StringTable.ari()) {
 
                     if (element.HasElements) {
-                        data.tc(this.ParseRecipients(element));
+                        data.SetFrom(this.ParseRecipients(element));
                     }
 
                 } else if (name == StringTable.arj()) {
@@ -1186,22 +1185,22 @@ namespace App.Records
 
                 } else if (name == StringTable.ark()) {
 
-                    data.tf(element.Value);
+                    data.SetHtmlBody(element.Value);
 
                 } else if (name == StringTable.arl()) {
 
                     // The date goes in as text produced by DateTime.ToString() in the current
                     // culture. ConvertMessage parses it back with the same culture, so both steps
                     // must run under one culture.
-                    data.tg(this.ParseDate(element.Value).ToString());
+                    data.SetSecondFallbackDate(this.ParseDate(element.Value).ToString());
 
                 } else if (name == StringTable.arm()) {
 
-                    data.th(this.ParseDate(element.Value).ToString());
+                    data.SetDate(this.ParseDate(element.Value).ToString());
 
                 } else if (name == StringTable.arn()) {
 
-                    data.ti(this.ParseDate(element.Value).ToString());
+                    data.SetFirstFallbackDate(this.ParseDate(element.Value).ToString());
 
                 } else if (name == StringTable.aro()) {
 
@@ -1225,7 +1224,7 @@ namespace App.Records
 
                 } else if (name == StringTable.art()) {
 
-                    data.to(element.Value);
+                    data.SetSubject(element.Value);
 
                 } else if (name == StringTable.aru()) {
 
@@ -1234,19 +1233,19 @@ namespace App.Records
                 } else if (name == StringTable.arv()) {
 
                     if (element.HasElements) {
-                        data.te(this.ParseRecipients(element));
+                        data.SetBcc(this.ParseRecipients(element));
                     }
 
                 } else if (name == StringTable.arw()) {
 
                     if (element.HasElements) {
-                        data.td(this.ParseRecipients(element));
+                        data.SetTo(this.ParseRecipients(element));
                     }
 
                 } else if (name == StringTable.arx()) {
 
                     if (element.HasElements) {
-                        data.tf(this.ParseRecipients(element));
+                        data.SetCc(this.ParseRecipients(element));
                     }
 
                 } else if (name == StringTable.ary()) {
@@ -1276,7 +1275,7 @@ namespace App.Records
                     value = value.Replace(StringTable.asm(), StringTable.ajv());
                     value = value.Replace(StringTable.asn(), StringTable.ajv());
 
-                    data.tq(value);
+                    data.SetHtmlBodyFlag(value);
 
                 } else if (name == StringTable.asd()) {
 
@@ -1284,7 +1283,7 @@ namespace App.Records
                     value = value.Replace(StringTable.asm(), StringTable.ajv());
                     value = value.Replace(StringTable.asn(), StringTable.ajv());
 
-                    data.ts(value);
+                    data.SetPlainBodyFlag(value);
 
                 } else if (name == StringTable.ase()) {
 
@@ -1926,12 +1925,12 @@ namespace App.Records
                         String displayName = StringTable.ajv();
                         String address     = StringTable.ajv();
 
-                        if (!String.IsNullOrEmpty(recipient.vb())) {
-                            displayName = recipient.vb();
+                        if (!String.IsNullOrEmpty(recipient.GetDisplayName())) {
+                            displayName = recipient.GetDisplayName();
                         }
                         
-                        if (!String.IsNullOrEmpty(recipient.vd())) {
-                            address = recipient.vd();
+                        if (!String.IsNullOrEmpty(recipient.GetAddress())) {
+                            address = recipient.GetAddress();
                         }
                         
                         // A missing name or address falls back to StringTable.ajv() instead of
@@ -1964,18 +1963,18 @@ namespace App.Records
                     // The name is preferred, with the address used in its place when there is
                     // none. The address is then also appended between the two wrapper strings, so
                     // a recipient with only an address shows it twice.
-                    if (!String.IsNullOrEmpty(recipient.vb())) {
+                    if (!String.IsNullOrEmpty(recipient.GetDisplayName())) {
        
-                        part = part + recipient.vb();
+                        part = part + recipient.GetDisplayName();
        
-                    } else if (!String.IsNullOrEmpty(recipient.vd())) {
+                    } else if (!String.IsNullOrEmpty(recipient.GetAddress())) {
        
-                        part = part + recipient.vd();
+                        part = part + recipient.GetAddress();
                     }
 
-                    if (!String.IsNullOrEmpty(recipient.vd())) {
+                    if (!String.IsNullOrEmpty(recipient.GetAddress())) {
           
-                        part = part + StringTable.aya() + recipient.vd() + StringTable.ayb();
+                        part = part + StringTable.aya() + recipient.GetAddress() + StringTable.ayb();
                     }
             
                     parts.Add(part);
@@ -2075,7 +2074,7 @@ namespace App.Records
             
             try {
             
-                if ((envelope.up() != null) && (envelope.up().tc() != null)) {
+                if ((envelope.GetMessage() != null) && (envelope.GetMessage().GetAttachments() != null)) {
                 
                     String attachmentDirectory = Path.Combine(this.BasePath, StringTable.aye());
                 
@@ -2098,7 +2097,7 @@ namespace App.Records
                         attachmentDirectory = this.BasePath;
                     }
 
-                    foreach (AttachmentData attachment in envelope.up().tc()) {
+                    foreach (AttachmentData attachment in envelope.GetMessage().GetAttachments()) {
 
                         try {
 
@@ -2106,19 +2105,19 @@ namespace App.Records
                             String attachmentAlias = StringTable.ajv();
                             String attachmentPath  = StringTable.ajv();
 
-                            foreach (XmlAttributeData attribute in attachment.vh()) {
+                            foreach (XmlAttributeData attribute in attachment.GetAttributes()) {
                                 
                                 // Attribute names are lower-cased before comparing, so the keys in
                                 // StringTable must be lower case to match.
-                                if (attribute.uw().ToLower() == StringTable.ayf()) {
+                                if (attribute.GetName().ToLower() == StringTable.ayf()) {
                                 
-                                    attachmentName = attribute.ux();
+                                    attachmentName = attribute.GetValue();
 
-                                } else if (attribute.uw().ToLower() == StringTable.ayg()) {
+                                } else if (attribute.GetName().ToLower() == StringTable.ayg()) {
                                 
                                     // Only the alias is passed through RestoreText. The name is
                                     // used as read, because it becomes a path on disk.
-                                    attachmentAlias = this.RestoreText(attribute.ux());
+                                    attachmentAlias = this.RestoreText(attribute.GetValue());
                                 }
                             }
                             
@@ -2131,8 +2130,8 @@ namespace App.Records
                                 // Recording the path is what lets ConvertMessage pick the
                                 // attachment up. Attachments without a file keep their original
                                 // attribute list and are skipped there.
-                                attachment.vh(attachmentPath);
-                                attachment.vi(attachmentName);
+                                attachment.SetPath(attachmentPath);
+                                attachment.SetName(attachmentName);
                             }
 
                         } catch {
@@ -2205,18 +2204,18 @@ namespace App.Records
                 // last one decides the type.
                 if (name == StringTable.ayh()) {
 
-                    envelope.uo(StringTable.ayh());
+                    envelope.SetType(StringTable.ayh());
 
                     if (element.HasElements) {
                    
                         // Only message data is set directly. The other kinds are gathered into
                         // lists and attached after the loop.
-                        envelope.uo(this.ParseMessageData(element));
+                        envelope.SetMessage(this.ParseMessageData(element));
                     }
 
                 } else if (name == StringTable.ayi()) {
 
-                    envelope.uo(StringTable.ayi());
+                    envelope.SetType(StringTable.ayi());
                     
                     if (element.HasElements) {
                     
@@ -2227,7 +2226,7 @@ namespace App.Records
 
                 } else if (name == StringTable.ayj()) {
 
-                    envelope.uo(StringTable.ayj());
+                    envelope.SetType(StringTable.ayj());
                     
                     if (element.HasElements) {
                                                    
@@ -2238,7 +2237,7 @@ namespace App.Records
 
                 } else if (name == StringTable.ayk()) {
 
-                    envelope.uo(StringTable.ayk());
+                    envelope.SetType(StringTable.ayk());
                     
                     if (element.HasElements) {
                         
@@ -2249,7 +2248,7 @@ namespace App.Records
 
                 } else if (name == StringTable.ayl()) {
  
-                    envelope.uo(StringTable.ayl());
+                    envelope.SetType(StringTable.ayl());
                     
                     if (element.HasElements) {
 
@@ -2267,10 +2266,10 @@ namespace App.Records
             
             // The four lists are always attached, even when empty, so callers never get null lists
             // from here.
-            envelope.uo(contacts);
-            envelope.uo(calendars);
-            envelope.uo(tasks);
-            envelope.uo(notes);
+            envelope.SetContacts(contacts);
+            envelope.SetCalendars(calendars);
+            envelope.SetTasks(tasks);
+            envelope.SetNotes(notes);
 
             return(envelope);
         }

@@ -4,11 +4,8 @@ namespace App.Records
 {
 	/// <summary>
 	/// The data of one message as ParseMessageData reads it: one attachment list, six recipient
-	/// lists and twenty-five texts, in that order. A getter is named by its value's position,
-	/// counted from tc(); a setter by counting only the setters of its parameter type, also from
-	/// tc. So the k-th list setter fills the list that the getter one place later reads (tc(list)
-	/// is read by td()), and the k-th text setter the text seven places later (th(string), the
-	/// date, is read by to()). Only the values that some caller reads have getters.
+	/// lists and twenty-five texts. Only the values that some caller reads have getters; the
+	/// setters of the others keep the names that ParseMessageData calls them by.
 	/// </summary>
 	public class MessageData
 	{
@@ -18,32 +15,32 @@ namespace App.Records
 
 		private string[] texts = new string[25];
 
-		public void tc(List<AttachmentData> value)
+		public void SetAttachments(List<AttachmentData> value)
 		{
 			this.attachments = value;
 		}
 
-		public List<AttachmentData> tc()
+		public List<AttachmentData> GetAttachments()
 		{
 			return this.attachments;
 		}
 
-		public void tc(List<ExportItem> value)
+		public void SetFrom(List<ExportItem> value)
 		{
 			this.recipients[0] = value;
 		}
 
-		public void td(List<ExportItem> value)
+		public void SetTo(List<ExportItem> value)
 		{
 			this.recipients[1] = value;
 		}
 
-		public void te(List<ExportItem> value)
+		public void SetBcc(List<ExportItem> value)
 		{
 			this.recipients[2] = value;
 		}
 
-		public void tf(List<ExportItem> value)
+		public void SetCc(List<ExportItem> value)
 		{
 			this.recipients[3] = value;
 		}
@@ -58,22 +55,22 @@ namespace App.Records
 			this.recipients[5] = value;
 		}
 
-		public List<ExportItem> td()
+		public List<ExportItem> GetFrom()
 		{
 			return this.recipients[0];
 		}
 
-		public List<ExportItem> te()
+		public List<ExportItem> GetTo()
 		{
 			return this.recipients[1];
 		}
 
-		public List<ExportItem> tf()
+		public List<ExportItem> GetBcc()
 		{
 			return this.recipients[2];
 		}
 
-		public List<ExportItem> tg()
+		public List<ExportItem> GetCc()
 		{
 			return this.recipients[3];
 		}
@@ -83,7 +80,7 @@ namespace App.Records
 			this.texts[0] = value;
 		}
 
-		public void td(string value)
+		public void SetBody(string value)
 		{
 			this.texts[1] = value;
 		}
@@ -93,22 +90,22 @@ namespace App.Records
 			this.texts[2] = value;
 		}
 
-		public void tf(string value)
+		public void SetHtmlBody(string value)
 		{
 			this.texts[3] = value;
 		}
 
-		public void tg(string value)
+		public void SetSecondFallbackDate(string value)
 		{
 			this.texts[4] = value;
 		}
 
-		public void th(string value)
+		public void SetDate(string value)
 		{
 			this.texts[5] = value;
 		}
 
-		public void ti(string value)
+		public void SetFirstFallbackDate(string value)
 		{
 			this.texts[6] = value;
 		}
@@ -138,7 +135,7 @@ namespace App.Records
 			this.texts[11] = value;
 		}
 
-		public void to(string value)
+		public void SetSubject(string value)
 		{
 			this.texts[12] = value;
 		}
@@ -148,7 +145,7 @@ namespace App.Records
 			this.texts[13] = value;
 		}
 
-		public void tq(string value)
+		public void SetHtmlBodyFlag(string value)
 		{
 			this.texts[14] = value;
 		}
@@ -158,7 +155,7 @@ namespace App.Records
 			this.texts[15] = value;
 		}
 
-		public void ts(string value)
+		public void SetPlainBodyFlag(string value)
 		{
 			this.texts[16] = value;
 		}
@@ -203,42 +200,42 @@ namespace App.Records
 			this.texts[24] = value;
 		}
 
-		public string tk()
+		public string GetBody()
 		{
 			return this.texts[1];
 		}
 
-		public string tm()
+		public string GetHtmlBody()
 		{
 			return this.texts[3];
 		}
 
-		public string tn()
+		public string GetSecondFallbackDate()
 		{
 			return this.texts[4];
 		}
 
-		public string to()
+		public string GetDate()
 		{
 			return this.texts[5];
 		}
 
-		public string tp()
+		public string GetFirstFallbackDate()
 		{
 			return this.texts[6];
 		}
 
-		public string tv()
+		public string GetSubject()
 		{
 			return this.texts[12];
 		}
 
-		public string tx()
+		public string GetHtmlBodyFlag()
 		{
 			return this.texts[14];
 		}
 
-		public string tz()
+		public string GetPlainBodyFlag()
 		{
 			return this.texts[16];
 		}

@@ -10,18 +10,18 @@ namespace App.Records
 	{
 		private MessageSection section = new MessageSection();
 
-		public MessageSection vn()
+		public MessageSection GetSection()
 		{
 			return this.section;
 		}
 
-		public void vo(string path)
+		public void Save(string path)
 		{
 			MimeMessage message = new MimeMessage();
-			message.From.AddRange(this.section.wr());
-			message.To.AddRange(this.section.wo());
-			message.Cc.AddRange(this.section.wq());
-			message.Bcc.AddRange(this.section.wp());
+			message.From.AddRange(this.section.GetFrom());
+			message.To.AddRange(this.section.GetTo());
+			message.Cc.AddRange(this.section.GetCc());
+			message.Bcc.AddRange(this.section.GetBcc());
 			// A message without a date keeps none, rather than the time of writing.
 			message.Headers.Remove(HeaderId.Date);
 			if (this.section.Date != null)

@@ -3,66 +3,63 @@ using System;
 namespace App.Records
 {
 	/// <summary>
-	/// The header of a MessageDocument: four recipient groups, a date and a subject. Getters are
-	/// named by position and setters by counting the setters of their parameter type, so the
-	/// group stored with wa is read with wr, vx with wo, vz with wq and vy with wp. The groups
-	/// are written in call order, A to D, as From, To, Cc and Bcc.
+	/// The header of a MessageDocument: the From, To, Cc and Bcc groups, a date and a subject.
 	/// </summary>
 	public class MessageSection
 	{
-		private TextBody groupA;
+		private TextBody from;
 
-		private TextBody groupB;
+		private TextBody to;
 
-		private TextBody groupC;
+		private TextBody cc;
 
-		private TextBody groupD;
+		private TextBody bcc;
 
 		private DateTime? date;
 
 		private string subject;
 
-		public void wa(TextBody value)
+		public void SetFrom(TextBody value)
 		{
-			this.groupA = value;
+			this.from = value;
 		}
 
-		public TextBody wr()
+		public TextBody GetFrom()
 		{
-			return this.groupA;
+			return this.from;
 		}
 
-		public void vx(TextBody value)
+		public void SetTo(TextBody value)
 		{
-			this.groupB = value;
+			this.to = value;
 		}
 
-		public TextBody wo()
+		public TextBody GetTo()
 		{
-			return this.groupB;
+			return this.to;
 		}
 
-		public void vz(TextBody value)
+		public void SetCc(TextBody value)
 		{
-			this.groupC = value;
+			this.cc = value;
 		}
 
-		public TextBody wq()
+		public TextBody GetCc()
 		{
-			return this.groupC;
+			return this.cc;
 		}
 
-		public void vy(TextBody value)
+		public void SetBcc(TextBody value)
 		{
-			this.groupD = value;
+			this.bcc = value;
 		}
 
-		public TextBody wp()
+		public TextBody GetBcc()
 		{
-			return this.groupD;
+			return this.bcc;
 		}
 
-		public void vx(DateTime value)
+		public void SetDate(DateTime value)
 		{
 			this.date = value;
 		}
@@ -72,7 +69,7 @@ namespace App.Records
 			get { return this.date; }
 		}
 
-		public void wj(string value)
+		public void SetSubject(string value)
 		{
 			this.subject = value;
 		}

@@ -7,9 +7,5 @@ namespace App.Records
 	/// </summary>
 	public class TextBody : InternetAddressList
 	{
-		public void yv(Recipient value)
-		{
-			this.Add(value);
-		}
 	}
 }

@@ -9,22 +9,22 @@ namespace App.Records
 
 		private string value;
 
-		public void uw(string value)
+		public void SetName(string value)
 		{
 			this.name = value;
 		}
 
-		public string uw()
+		public string GetName()
 		{
 			return this.name;
 		}
 
-		public void ux(string value)
+		public void SetValue(string value)
 		{
 			this.value = value;
 		}
 
-		public string ux()
+		public string GetValue()
 		{
 			return this.value;
 		}
