@@ -1176,9 +1176,7 @@ namespace App.Records
                                     this.pstFolder = this.GetOrCreatePstFolder(folderName);
 
                                     // iterate through zip file
-                                    string folderKey = folder.Key;
-                                    List<ZipEntry> entries = new List<ZipEntry>();
-                                    entries = this.GetEntriesInFolder(folderKey);
+                                    List<ZipEntry> entries = this.GetEntriesInFolder(folder.Key);
 
                                     int index = 0;
                                     int total = entries.Count;
@@ -1186,8 +1184,7 @@ namespace App.Records
                                     {
                                         if (this.cancelRequested || this.skipRequested) break;
 
-                                        ItemEnvelope item = null;
-                                        item = this.converter.ExtractEntry(entry);
+                                        ItemEnvelope item = this.converter.ExtractEntry(entry);
                                         if (item != null && item.Type != null)
                                         {
                                             if (item.Type == StringTable.ayh()) // mails
@@ -1304,7 +1301,7 @@ namespace App.Records
 
                                                             // Here the index advances only when a task was
                                                             // added. A conversion error skips this task alone.
-                                                            if (task != null && this.tasksFolder != null && this.tasksFolder != null)
+                                                            if (task != null && this.tasksFolder != null)
                                                             {
                                                                 this.tasksFolder.AddMapiMessageItem(task);
                                                                 string progressText = StringTable.bio() + index.ToString() + StringTable.akf() + total.ToString() + StringTable.bjt();
@@ -1417,9 +1414,7 @@ namespace App.Records
                             Directory.CreateDirectory(targetDirectory);
 
                             // get entries from file
-                            string folderKey = folder.Key;
-                            List<ZipEntry> entries = new List<ZipEntry>();
-                            entries = this.GetEntriesInFolder(folderKey);
+                            List<ZipEntry> entries = this.GetEntriesInFolder(folder.Key);
 
                             int index = 0;
                             int total = entries.Count;
@@ -1430,8 +1425,7 @@ namespace App.Records
                                 if (this.cancelRequested) break;
                                 if (this.skipRequested) break;
 
-                                ItemEnvelope item = null;
-                                item = this.converter.ExtractEntry(entry);
+                                ItemEnvelope item = this.converter.ExtractEntry(entry);
                                 if (item != null && item.Type != null)
                                 {
                                     if (item.Type == StringTable.ayh()) // mails
@@ -1685,9 +1679,7 @@ namespace App.Records
                                     writer = new MboxrdStorageWriter(this.CombinePath(targetDirectory, directoryName + StringTable.bjw()), false);
 
                                     // get entries from file
-                                    string folderKey = folder.Key;
-                                    List<ZipEntry> entries = new List<ZipEntry>();
-                                    entries = this.GetEntriesInFolder(folderKey);
+                                    List<ZipEntry> entries = this.GetEntriesInFolder(folder.Key);
 
                                     int index = 0;
                                     int total = entries.Count;
@@ -1699,8 +1691,7 @@ namespace App.Records
 
                                         try
                                         {
-                                            ItemEnvelope item = null;
-                                            item = this.converter.ExtractEntry(entry);
+                                            ItemEnvelope item = this.converter.ExtractEntry(entry);
                                             if (item != null && item.Type != null)
                                             {
                                                 if (item.Type == StringTable.ayh()) // mails
@@ -1838,9 +1829,7 @@ namespace App.Records
                                     }
 
                                     // get entries from file
-                                    string folderKey = folder.Key;
-                                    List<ZipEntry> entries = new List<ZipEntry>();
-                                    entries = this.GetEntriesInFolder(folderKey);
+                                    List<ZipEntry> entries = this.GetEntriesInFolder(folder.Key);
 
                                     int index = 0;
                                     int total = entries.Count;
@@ -1852,8 +1841,7 @@ namespace App.Records
 
                                         try
                                         {
-                                            ItemEnvelope item = null;
-                                            item = this.converter.ExtractEntry(entry);
+                                            ItemEnvelope item = this.converter.ExtractEntry(entry);
                                             // IMAP receives only mail; other item types are
                                             // skipped without moving the index.
                                             if (item != null
@@ -1946,9 +1934,7 @@ namespace App.Records
                                 this.exchangeFolder = this.FindExchangeFolder(folderPath, StringTable.ajv());
 
                                 // get entries from file
-                                string folderKey = folder.Key;
-                                List<ZipEntry> entries = new List<ZipEntry>();
-                                entries = this.GetEntriesInFolder(folderKey);
+                                List<ZipEntry> entries = this.GetEntriesInFolder(folder.Key);
 
                                 int index = 0;
                                 int total = entries.Count;
@@ -1960,8 +1946,7 @@ namespace App.Records
 
                                     try
                                     {
-                                        ItemEnvelope item = null;
-                                        item = this.converter.ExtractEntry(entry);
+                                        ItemEnvelope item = this.converter.ExtractEntry(entry);
                                         if (item != null && item.Type != null)
                                         {
                                             if (item.Type == StringTable.ayh()) // mails
@@ -2265,9 +2250,9 @@ namespace App.Records
                         contact.SpouseName = spouseName;
 
                     // home address
-                    string homeStreet = source.PhysicalAddresses.HomeAddress.Address;
-                    if (!string.IsNullOrEmpty(homeStreet))
-                        homeAddress.Street = homeStreet;
+                    string homeAddressText = source.PhysicalAddresses.HomeAddress.Address;
+                    if (!string.IsNullOrEmpty(homeAddressText))
+                        homeAddress.Street = homeAddressText;
 
                     string homeCity = source.PhysicalAddresses.HomeAddress.City;
                     if (!string.IsNullOrEmpty(homeCity))
@@ -2292,14 +2277,14 @@ namespace App.Records
 
                     // Street is assigned twice: Street overrides the Address value when both are
                     // present.
-                    string homeStreetLine = source.PhysicalAddresses.HomeAddress.Street;
-                    if (!string.IsNullOrEmpty(homeStreetLine))
-                        homeAddress.Street = homeStreetLine;
+                    string homeStreet = source.PhysicalAddresses.HomeAddress.Street;
+                    if (!string.IsNullOrEmpty(homeStreet))
+                        homeAddress.Street = homeStreet;
 
                     // work address
-                    string workStreet = source.PhysicalAddresses.WorkAddress.Address;
-                    if (!string.IsNullOrEmpty(workStreet))
-                        businessAddress.Street = workStreet;
+                    string workAddressText = source.PhysicalAddresses.WorkAddress.Address;
+                    if (!string.IsNullOrEmpty(workAddressText))
+                        businessAddress.Street = workAddressText;
 
                     string workCity = source.PhysicalAddresses.WorkAddress.City;
                     if (!string.IsNullOrEmpty(workCity))
@@ -2317,14 +2302,14 @@ namespace App.Records
                     if (!string.IsNullOrEmpty(workState))
                         businessAddress.State = workState;
 
-                    string workStreetLine = source.PhysicalAddresses.WorkAddress.Street;
-                    if (!string.IsNullOrEmpty(workStreetLine))
-                        businessAddress.Street = workStreetLine;
+                    string workStreet = source.PhysicalAddresses.WorkAddress.Street;
+                    if (!string.IsNullOrEmpty(workStreet))
+                        businessAddress.Street = workStreet;
 
                     // other address
-                    string otherStreet = source.PhysicalAddresses.OtherAddress.Address;
-                    if (!string.IsNullOrEmpty(otherStreet))
-                        otherAddress.Street = otherStreet;
+                    string otherAddressText = source.PhysicalAddresses.OtherAddress.Address;
+                    if (!string.IsNullOrEmpty(otherAddressText))
+                        otherAddress.Street = otherAddressText;
 
                     string otherCity = source.PhysicalAddresses.OtherAddress.City;
                     if (!string.IsNullOrEmpty(otherCity))
@@ -2342,9 +2327,9 @@ namespace App.Records
                     if (!string.IsNullOrEmpty(otherState))
                         otherAddress.State = otherState;
 
-                    string otherStreetLine = source.PhysicalAddresses.OtherAddress.Street;
-                    if (!string.IsNullOrEmpty(otherStreetLine))
-                        otherAddress.Street = otherStreetLine;
+                    string otherStreet = source.PhysicalAddresses.OtherAddress.Street;
+                    if (!string.IsNullOrEmpty(otherStreet))
+                        otherAddress.Street = otherStreet;
 
                     // assign the contact parameter
                     contact.PhysicalAddresses[PhysicalAddressKey.Home] = homeAddress;
@@ -2734,7 +2719,7 @@ namespace App.Records
                 // add date
                 email.SetExtendedProperty(new ExtendedPropertyDefinition(0x0E06, Microsoft.Exchange.WebServices.Data.MapiPropertyType.SystemTime), message.DeliveryTime);
                 // Sets the message flags property (0x0E07) to 1.
-                email.SetExtendedProperty(flagsProperty, (object)0x00000001);
+                email.SetExtendedProperty(flagsProperty, 0x00000001);
 
                 // save
                 try

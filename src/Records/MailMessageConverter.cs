@@ -16,13 +16,9 @@ namespace App.Records
     /// </summary>
     internal class MailMessageConverter
     {
-        // Fields:
-
         static string longTimePattern = null;
         static DateTimeFormatInfo dateFormat = null;
         static string directorySeparator = null;
-
-        // Constructor:
 
         static MailMessageConverter() {
 
@@ -31,8 +27,6 @@ namespace App.Records
             // The separator is cached as a string for the EndsWith and concatenation checks below.
             directorySeparator = Path.DirectorySeparatorChar.ToString();
         }
-
-        // Properties
 
         public string BasePath { get; set; }
 
@@ -48,8 +42,6 @@ namespace App.Records
         /// is called for entries with attachments.
         /// </summary>
         public List<ZipFileEntry> Entries { get; set; }
-
-        // Static methods
 
         public static bool DeleteDirectory(string path, bool recursive) {
         
@@ -120,8 +112,6 @@ namespace App.Records
             
             return(true);
         }
-        
-        // Public methods
         
         public Aspose.Email.Mapi.MapiNote ConvertNote(ShortRecord record) {
 
@@ -1874,7 +1864,6 @@ namespace App.Records
             text = text.Replace((char)7, ' ');
             text = text.Replace((char)8, ' ');
             text = text.Replace((char)9, ' ');
-            text = text.Replace((char)16, ' ');
             for (char code = (char)11; code < (char)32; code++)
                 if (code != (char)13) text = text.Replace(code, ' ');
             // This token is removed rather than replaced.
@@ -2219,9 +2208,7 @@ namespace App.Records
                     
                     if (element.HasElements) {
                     
-                        RecordBatch contact = new RecordBatch();
-                        contact = this.ParseContact(element);
-                        contacts.Add(contact);
+                        contacts.Add(this.ParseContact(element));
                     }
 
                 } else if (name == StringTable.ayj()) {
@@ -2230,9 +2217,7 @@ namespace App.Records
                     
                     if (element.HasElements) {
                                                    
-                        MetadataRecord calendar = new MetadataRecord();
-                        calendar = this.ParseCalendar(element);
-                        calendars.Add(calendar);
+                        calendars.Add(this.ParseCalendar(element));
                     }
 
                 } else if (name == StringTable.ayk()) {
@@ -2241,9 +2226,7 @@ namespace App.Records
                     
                     if (element.HasElements) {
                         
-                        TextRecord2 task = new TextRecord2();
-                        task = this.ParseTask(element);
-                        tasks.Add(task);
+                        tasks.Add(this.ParseTask(element));
                     }
 
                 } else if (name == StringTable.ayl()) {
@@ -2252,9 +2235,7 @@ namespace App.Records
                     
                     if (element.HasElements) {
 
-                        ShortRecord note = new ShortRecord();
-                        note = this.ParseNote(element);
-                        notes.Add(note);
+                        notes.Add(this.ParseNote(element));
                     }
 
                 } else {

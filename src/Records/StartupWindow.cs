@@ -40,7 +40,7 @@ namespace App.Records
             Gtk.VBox box = new Gtk.VBox(false, 6);
             box.BorderWidth = 12;
 
-            Gtk.Button openButton = new Gtk.Button("gtk-open");
+            Gtk.Button openButton = new Gtk.Button(Gtk.Stock.Open);
             openButton.Clicked += this.OnOpenClicked;
             box.PackStart(openButton, false, false, 0);
 
@@ -62,7 +62,7 @@ namespace App.Records
             this.passwordEntry.Visibility = false;
             this.OnFormatChanged(this, EventArgs.Empty);
 
-            Gtk.Button startButton = new Gtk.Button("gtk-execute");
+            Gtk.Button startButton = new Gtk.Button(Gtk.Stock.Execute);
             startButton.Clicked += this.OnStartClicked;
             box.PackStart(startButton, false, false, 0);
 
@@ -86,10 +86,10 @@ namespace App.Records
 
         private void OnFormatChanged(object sender, EventArgs e)
         {
-            bool server = this.formatBox.Active == ImapIndex || this.formatBox.Active == ExchangeIndex;
-            this.serverEntry.Parent.Sensitive = server;
-            this.userEntry.Parent.Sensitive = server;
-            this.passwordEntry.Parent.Sensitive = server;
+            bool usesServer = this.formatBox.Active == ImapIndex || this.formatBox.Active == ExchangeIndex;
+            this.serverEntry.Parent.Sensitive = usesServer;
+            this.userEntry.Parent.Sensitive = usesServer;
+            this.passwordEntry.Parent.Sensitive = usesServer;
         }
 
         private void OnOpenClicked(object sender, EventArgs e)

@@ -22,7 +22,7 @@ namespace Aspose.Email.Storage.Mbox
     public class MboxrdStorageWriter : MboxStorageWriter
     {
         // Latin-1 maps every byte to one char and back, so 8-bit message bytes pass unchanged.
-        private static readonly Encoding Bytes = Encoding.GetEncoding(28591);
+        private static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
 
         private readonly FileStream stream;
 
@@ -43,7 +43,7 @@ namespace Aspose.Email.Storage.Mbox
             using (MemoryStream buffer = new MemoryStream())
             {
                 mime.WriteTo(format, buffer);
-                text = MboxrdStorageWriter.Bytes.GetString(buffer.ToArray());
+                text = MboxrdStorageWriter.Latin1.GetString(buffer.ToArray());
             }
 
             MailboxAddress sender = mime.From.Mailboxes.FirstOrDefault();
@@ -65,7 +65,7 @@ namespace Aspose.Email.Storage.Mbox
                 output.Append(lines[i]).Append('\n');
             }
 
-            byte[] bytes = MboxrdStorageWriter.Bytes.GetBytes(output.Append('\n').ToString());
+            byte[] bytes = MboxrdStorageWriter.Latin1.GetBytes(output.Append('\n').ToString());
             this.stream.Write(bytes, 0, bytes.Length);
         }
 

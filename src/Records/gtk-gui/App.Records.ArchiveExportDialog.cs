@@ -8,21 +8,21 @@ namespace App.Records
         protected virtual void Build()
         {
             // Widget App.Records.ArchiveExportDialog
-            this.WindowPosition = ((global::Gtk.WindowPosition)(4));
+            this.WindowPosition = global::Gtk.WindowPosition.CenterOnParent;
             // Internal child App.Records.ArchiveExportDialog.VBox
             global::Gtk.VBox w1 = this.VBox;
-            w1.BorderWidth = ((uint)(2));
+            w1.BorderWidth = 2;
             // Container child dialog1_VBox.Gtk.Box+BoxChild
             this.mainFrame = new global::Gtk.Frame();
-            this.mainFrame.ShadowType = ((global::Gtk.ShadowType)(0));
+            this.mainFrame.ShadowType = global::Gtk.ShadowType.None;
             // Container child mainFrame.Gtk.Container+ContainerChild
             this.frameAlignment = new global::Gtk.Alignment(0F, 0F, 1F, 1F);
-            this.frameAlignment.LeftPadding = ((uint)(12));
-            this.frameAlignment.RightPadding = ((uint)(12));
+            this.frameAlignment.LeftPadding = 12;
+            this.frameAlignment.RightPadding = 12;
             // Container child frameAlignment.Gtk.Container+ContainerChild
             this.mainBox = new global::Gtk.VBox();
             this.mainBox.Spacing = 6;
-            this.mainBox.BorderWidth = ((uint)(6));
+            this.mainBox.BorderWidth = 6;
             // Container child mainBox.Gtk.Box+BoxChild
             this.outputBox = new global::Gtk.HBox();
             this.outputBox.Spacing = 6;
@@ -45,7 +45,7 @@ namespace App.Records
             // Container child outputBox.Gtk.Box+BoxChild
             this.outputLabel = new global::Gtk.Label();
             this.outputLabel.Xalign = 0F;
-            this.outputLabel.Ellipsize = ((global::Pango.EllipsizeMode)(2));
+            this.outputLabel.Ellipsize = global::Pango.EllipsizeMode.Middle;
             this.outputBox.Add(this.outputLabel);
             global::Gtk.Box.BoxChild w4 = ((global::Gtk.Box.BoxChild)(this.outputBox[this.outputLabel]));
             w4.Position = 2;
@@ -83,7 +83,7 @@ namespace App.Records
             // Container child mailboxBox.Gtk.Box+BoxChild
             this.mailboxLabel = new global::Gtk.Label();
             this.mailboxLabel.Xalign = 0F;
-            this.mailboxLabel.Ellipsize = ((global::Pango.EllipsizeMode)(3));
+            this.mailboxLabel.Ellipsize = global::Pango.EllipsizeMode.End;
             this.mailboxBox.Add(this.mailboxLabel);
             global::Gtk.Box.BoxChild w9 = ((global::Gtk.Box.BoxChild)(this.mailboxBox[this.mailboxLabel]));
             w9.Position = 2;
@@ -121,7 +121,7 @@ namespace App.Records
             // Container child formatBox.Gtk.Box+BoxChild
             this.formatLabel = new global::Gtk.Label();
             this.formatLabel.Xalign = 0F;
-            this.formatLabel.Ellipsize = ((global::Pango.EllipsizeMode)(3));
+            this.formatLabel.Ellipsize = global::Pango.EllipsizeMode.End;
             this.formatBox.Add(this.formatLabel);
             global::Gtk.Box.BoxChild w14 = ((global::Gtk.Box.BoxChild)(this.formatBox[this.formatLabel]));
             w14.Position = 2;
@@ -159,7 +159,7 @@ namespace App.Records
             // Container child folderBox.Gtk.Box+BoxChild
             this.folderLabel = new global::Gtk.Label();
             this.folderLabel.Xalign = 0F;
-            this.folderLabel.Ellipsize = ((global::Pango.EllipsizeMode)(2));
+            this.folderLabel.Ellipsize = global::Pango.EllipsizeMode.Middle;
             this.folderBox.Add(this.folderLabel);
             global::Gtk.Box.BoxChild w19 = ((global::Gtk.Box.BoxChild)(this.folderBox[this.folderLabel]));
             w19.Position = 2;
@@ -197,7 +197,7 @@ namespace App.Records
             // Container child fileBox.Gtk.Box+BoxChild
             this.fileLabel = new global::Gtk.Label();
             this.fileLabel.Xalign = 0F;
-            this.fileLabel.Ellipsize = ((global::Pango.EllipsizeMode)(2));
+            this.fileLabel.Ellipsize = global::Pango.EllipsizeMode.Middle;
             this.fileBox.Add(this.fileLabel);
             global::Gtk.Box.BoxChild w24 = ((global::Gtk.Box.BoxChild)(this.fileBox[this.fileLabel]));
             w24.Position = 2;
@@ -219,7 +219,7 @@ namespace App.Records
             // Container child statusBox.Gtk.Box+BoxChild
             this.statusLabel = new global::Gtk.Label();
             this.statusLabel.Xalign = 0F;
-            this.statusLabel.Ellipsize = ((global::Pango.EllipsizeMode)(3));
+            this.statusLabel.Ellipsize = global::Pango.EllipsizeMode.End;
             this.statusBox.Add(this.statusLabel);
             global::Gtk.Box.BoxChild w27 = ((global::Gtk.Box.BoxChild)(this.statusBox[this.statusLabel]));
             w27.Position = 0;
@@ -258,15 +258,15 @@ namespace App.Records
             // Internal child App.Records.ArchiveExportDialog.ActionArea
             global::Gtk.HButtonBox w33 = this.ActionArea;
             w33.Spacing = 10;
-            w33.BorderWidth = ((uint)(5));
-            w33.LayoutStyle = ((global::Gtk.ButtonBoxStyle)(4));
+            w33.BorderWidth = 5;
+            w33.LayoutStyle = global::Gtk.ButtonBoxStyle.End;
             // Container child dialog1_ActionArea.Gtk.ButtonBox+ButtonBoxChild
             this.cancelButton = new global::Gtk.Button();
             this.cancelButton.CanFocus = true;
             this.cancelButton.UseStock = true;
             this.cancelButton.UseUnderline = true;
-            this.cancelButton.Label = "gtk-cancel";
-            this.AddActionWidget(this.cancelButton, -6);
+            this.cancelButton.Label = global::Gtk.Stock.Cancel;
+            this.AddActionWidget(this.cancelButton, global::Gtk.ResponseType.Cancel);
             global::Gtk.ButtonBox.ButtonBoxChild w34 = ((global::Gtk.ButtonBox.ButtonBoxChild)(w33[this.cancelButton]));
             w34.Expand = false;
             w34.Fill = false;
@@ -274,7 +274,7 @@ namespace App.Records
             this.actionButton = new global::Gtk.Button();
             this.actionButton.CanDefault = true;
             this.actionButton.CanFocus = true;
-            this.AddActionWidget(this.actionButton, -7);
+            this.AddActionWidget(this.actionButton, global::Gtk.ResponseType.Close);
             global::Gtk.ButtonBox.ButtonBoxChild w35 = ((global::Gtk.ButtonBox.ButtonBoxChild)(w33[this.actionButton]));
             w35.Position = 1;
             w35.Expand = false;
