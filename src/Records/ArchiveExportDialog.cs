@@ -2789,11 +2789,10 @@ namespace App.Records
                                 localPath = this.CombinePath(localPath, part);
 
                                 // create folder if necessary
-                                string currentPath = localPath;
                                 separator = System.IO.Path.DirectorySeparatorChar;
                                 // Local separators are swapped for the server's hierarchy
                                 // delimiter.
-                                imapPath = currentPath.Replace(separator.ToString(), this.GetImapClient().Delimiter.ToString());
+                                imapPath = localPath.Replace(separator.ToString(), this.GetImapClient().Delimiter.ToString());
                                 if (!string.IsNullOrEmpty(imapPath) && !this.GetImapClient().ExistFolder(imapPath))
                                 {
                                     this.GetImapClient().CreateFolder(imapPath);
@@ -2807,9 +2806,8 @@ namespace App.Records
                     }
 
                     // finally check
-                    string finalPath = localPath;
                     separator = System.IO.Path.DirectorySeparatorChar;
-                    imapPath = finalPath.Replace(separator.ToString(), this.GetImapClient().Delimiter.ToString());
+                    imapPath = localPath.Replace(separator.ToString(), this.GetImapClient().Delimiter.ToString());
                     // A final check returns the leaf folder. If it is still missing, one more
                     // create is tried.
                     if (this.GetImapClient().ExistFolder(imapPath))

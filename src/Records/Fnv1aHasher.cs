@@ -7,18 +7,18 @@ namespace App.Records
 		/// </summary>
 		internal static uint ComputeFnv1aHash(string str)
 		{
-			uint num = 0u;
+			uint hash = 0u;
 			if (str != null)
 			{
-				num = 2166136261u;
+				hash = 2166136261u;
 				for (int i = 0; i < str.Length; i++)
 				{
 					// Hashes UTF-16 code units, not bytes; multiplication wraps modulo 2^32
 					// unchecked.
-					num = ((uint)str[i] ^ num) * 16777619u;
+					hash = ((uint)str[i] ^ hash) * 16777619u;
 				}
 			}
-			return num;
+			return hash;
 		}
 	}
 }
